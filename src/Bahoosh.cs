@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using ArabicSupport;
 
 /// <summary>
 /// Loads twenty stages into shared game state. Each LevelN method writes the grid, clue and hint

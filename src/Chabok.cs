@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using ArabicSupport;
 using UnityEngine.UI;
 
 

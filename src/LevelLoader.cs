@@ -820,7 +820,7 @@ public class LevelLoader : MonoBehaviour
                 ostaad.Level2();
                 break;
             case 253:
-                herfei.Level3();
+                ostaad.Level3();
                 break;
             case 254:
                 ostaad.Level4();
@@ -835,7 +835,7 @@ public class LevelLoader : MonoBehaviour
                 ostaad.Level7();
                 break;
             case 258:
-                herfei.Level8();
+                ostaad.Level8();
                 break;
             case 259:
                 ostaad.Level9();
@@ -850,7 +850,7 @@ public class LevelLoader : MonoBehaviour
                 ostaad.Level12();
                 break;
             case 263:
-                herfei.Level13();
+                ostaad.Level13();
                 break;
             case 264:
                 ostaad.Level14();
@@ -865,7 +865,7 @@ public class LevelLoader : MonoBehaviour
                 ostaad.Level17();
                 break;
             case 268:
-                herfei.Level18();
+                ostaad.Level18();
                 break;
             case 269:
                 ostaad.Level19();
@@ -874,7 +874,7 @@ public class LevelLoader : MonoBehaviour
                 ostaad.Level20();
                 break;
             case 271:
-                herfei.Level21();
+                ostaad.Level21();
                 break;
             case 272:
                 ostaad.Level22();

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using ArabicSupport;
 using System.Collections.Generic;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.UI;
-using ArabicSupport;
 using System.Timers;
 using System.Security.Cryptography;
 using System.Linq.Expressions;

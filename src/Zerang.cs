@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using ArabicSupport;
 using System.Collections.Generic;
 /// <summary>
 /// Sets up one puzzle level per LevelN method. Each method writes into the shared arrays and lists

@@ -1,0 +1,33 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Each test is a device with its own data folder, driven through the player.</summary>
+public abstract class GameTest : IDisposable
+{
+    protected readonly string dataDir = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
+    protected string serverUrl = "http://127.0.0.1:1/";
+
+    protected void Boot(bool offline = true) { GamePlayer.Boot(dataDir, offline, serverUrl); }
+
+    protected void Do(string command)
+    {
+        var said = GamePlayer.Command(command);
+        Assert.True(said == "", said);
+    }
+
+    protected void Wait(float seconds) { GamePlayer.Wait(seconds); }
+
+    protected static GameObject Find(string path) { return GameObject.Find(path); }
+
+    protected static bool Shown(string path) { return GameObject.Find(path) != null; }
+
+    public void Dispose()
+    {
+        Engine.Reset();
+        if (Directory.Exists(dataDir)) Directory.Delete(dataDir, true);
+    }
+}
