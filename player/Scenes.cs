@@ -7,7 +7,7 @@ public static class Scenes
 {
     static readonly string[] soundNames = { "Home", "Game", "Cheers", "ButtonClick", "Col1", "Col2", "EnterLetter", "GameStart", "Hint", "RemoveLetter", "WinWord" };
     public static readonly int[] packLevelQty = { 6, 20, 22, 20, 18, 22, 21, 20, 17, 15, 19, 25, 25, 23 };
-    static readonly string[] packNames = { "نوآموز", "شاگرد", "کارآموز", "تلاشگر", "مشتاق", "چابک", "زرنگ", "باهوش", "نکته‌بین", "خردمند", "تیزبین", "لغت‌دان", "حرفه‌ای", "استاد" };
+    public static readonly string[] packNames = { "نوآموز", "شاگرد", "کارآموز", "تلاشگر", "مشتاق", "چابک", "زرنگ", "باهوش", "نکته‌بین", "خردمند", "تیزبین", "لغت‌دان", "حرفه‌ای", "استاد" };
     static readonly string[] encos = { "آفرین!", "عالی بود!", "خیلی خوب!", "ادامه بده!" };
 
     public static void Register(string serverUrl)

@@ -21,6 +21,12 @@ public abstract class GameTest : IDisposable
 
     protected void Wait(float seconds) { GamePlayer.Wait(seconds); }
 
+    /// <summary>Runs frames until the condition holds, for at most twenty seconds of game time.</summary>
+    protected static void WaitUntil(Func<bool> condition)
+    {
+        for (int frame = 0; frame < 600 && !condition(); frame++) Engine.Frame();
+    }
+
     protected static GameObject Find(string path) { return GameObject.Find(path); }
 
     protected static bool Shown(string path) { return GameObject.Find(path) != null; }

@@ -228,7 +228,7 @@ namespace UnityEngine
         {
             var m = Method(mb.GetType(), name);
             try { return m?.Invoke(mb, null); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
+            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
         }
     }
 

@@ -1,0 +1,191 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class OfflineGameTests : GameTest
+{
+    static Main M { get { return Main._main; } }
+
+    void OpenLevel(int level)
+    {
+        Boot();
+        GameAssets._ga.levelNo = level;
+        Do("Login.StartGameBtn");
+        Do("Home.PlayBtn");
+        Wait(0.1f);
+        Assert.Equal("Main", Engine.SceneName);
+    }
+
+    static string CellText(int cell) { return M.cw_arr[cell].GetComponentInChildren<Text>().text; }
+
+    /// <summary>Picks word n by tapping its first cell (twice where it is the crossing word), then taps its letters.</summary>
+    void SolveWord(int n, int level)
+    {
+        var tags = (List<int>)typeof(Main).GetField("tag" + n + "_list").GetValue(M);
+        Do("Main.CrossWordBtn " + tags[0]);
+        if (M.wordNo != n) Do("Main.CrossWordBtn " + tags[0]);
+        Assert.Equal(n, M.wordNo);
+        while (M.selectorActive)
+        {
+            var letter = M.answerStr_arr[M.selector];
+            int option = System.Array.FindIndex(M.option_arr, o => o.activeSelf && o.GetComponent<Button>().interactable
+                && o.GetComponentInChildren<Text>().text == letter);
+            Assert.True(option >= 0, "level " + level + " word " + n + ": no option " + letter);
+            Do("Main.OptionBtns " + option);
+        }
+        WaitUntil(() => tags.Count == 0);
+        Assert.True(tags.Count == 0, "level " + level + " word " + n + " not solved");
+    }
+
+    void SolveLevel(int level)
+    {
+        for (int n = 1; n <= 10; n++)
+            if (((List<int>)typeof(Main).GetField("tag" + n + "_list").GetValue(M)).Exists(c => M.correctStr_arr[c] != M.answerStr_arr[c]))
+                SolveWord(n, level);
+        WaitUntil(() => Shown("Canvas/WinPanel"));
+        Assert.True(Shown("Canvas/WinPanel"), "level " + level + " did not reach the win panel");
+    }
+
+    [Fact]
+    public void Level1ByTheTutorialStepsAndTapsEndsOnTheWinPanelWithFourCoinsMore()
+    {
+        OpenLevel(1);
+        Wait(2.5f);
+        Assert.Contains("با درود", Find("Canvas/Tutorial/TalkPanel/TalkTxt").GetComponent<Text>().text);
+        Do("Tutorial.Continue");
+        Do("Tutorial.Continue");
+        Do("Tutorial.Continue");
+        Assert.True(Shown("Canvas/Tutorial/SceneButton0"));
+        Do("Tutorial.HandPointedBtns 5");
+        Assert.Equal(2, M.wordNo);
+        Wait(5.5f);
+        Do("Tutorial.Continue");
+        Do("Tutorial.HandPointedBtns 7");
+        Do("Tutorial.HandPointedBtns 8");
+        Do("Tutorial.HandPointedBtns 9");
+        Wait(2.5f);
+        Assert.Equal("چوپان", string.Concat(new[] { 28, 40, 52, 64, 76 }.Select(CellText)));
+        Do("Tutorial.Continue");
+        Do("Tutorial.Continue");
+        Assert.False(Shown("Canvas/Tutorial/TalkPanel"));
+        int coins = GameAssets._ga.coins;
+        SolveWord(1, 1);
+        Wait(1.2f);
+        Assert.True(Shown("Canvas/WinPanel"));
+        Assert.Equal(coins + 4, (int)GameAssets._ga.coins);
+        Assert.Equal("پایان مرحله 1", Find("Canvas/WinPanel/LevelFinishedTxt").GetComponent<Text>().text);
+    }
+
+    [Fact]
+    public void EveryLevelOpensAndIsSolvedByTapsThroughNextLevel()
+    {
+        OpenLevel(1);
+        for (int level = 1; level <= 273; level++)
+        {
+            Assert.Equal(level, GameAssets._ga.levelNo);
+            SolveLevel(level);
+            WaitUntil(() => Shown("Canvas/WinPanel/ContinueBtn"));
+            Do("WinP.NextLevelBtn");
+            Wait(0.1f);
+        }
+        Assert.True(Shown("Canvas/FinishedPanel"));
+    }
+
+    [Fact]
+    public void LastLevelOfAPackGivesTheBonusAndNextLevelOpensTheNext()
+    {
+        OpenLevel(6);
+        int coins = GameAssets._ga.coins;
+        SolveLevel(6);
+        Wait(12);
+        Assert.Equal(coins + 24, (int)GameAssets._ga.coins);
+        Assert.Equal("اتمام فصل " + Scenes.packNames[0], Find("Canvas/WinPanel/LevelFinishedTxt").GetComponent<Text>().text);
+        Assert.True(Shown("Canvas/WinPanel/ContinueBtn"));
+        Do("WinP.NextLevelBtn");
+        Wait(0.1f);
+        Assert.Equal(7, GameAssets._ga.levelNo);
+        Assert.Equal("مرحله ۷", Find("Canvas/TopPanel/LevelTxt").GetComponent<Text>().text);
+        Assert.False(Shown("Canvas/WinPanel"));
+    }
+
+    [Fact]
+    public void MidPackLevelGivesNoBonus()
+    {
+        OpenLevel(2);
+        int coins = GameAssets._ga.coins;
+        SolveLevel(2);
+        Wait(12);
+        Assert.Equal(coins + 4, (int)GameAssets._ga.coins);
+        Assert.Equal("2  از  6", Find("Canvas/WinPanel/Progress/ProgressTxt").GetComponent<Text>().text);
+    }
+
+    [Fact]
+    public void TappingACrossingCellAgainSwitchesWords()
+    {
+        OpenLevel(1);
+        Do("Main.CrossWordBtn 40");
+        Assert.Equal(1, M.wordNo);
+        Assert.Equal(40, M.selector);
+        Do("Main.CrossWordBtn 40");
+        Assert.Equal(2, M.wordNo);
+        Assert.Equal(28, M.selector);
+        Do("Main.CrossWordBtn 40");
+        Assert.Equal(1, M.wordNo);
+        Do("Main.CrossWordBtn 41");
+        Assert.False(M.helpPanel.activeSelf);
+        Assert.False(M.optionPanel.activeSelf);
+    }
+
+    [Fact]
+    public void ATappedFilledCellIsClearedAndItsOptionFreed()
+    {
+        OpenLevel(1);
+        Do("Main.CrossWordBtn 64");
+        Do("Main.OptionBtns 4");
+        Assert.Equal("چ", CellText(28));
+        Assert.False(M.option_arr[4].GetComponent<Button>().interactable);
+        Do("Main.CrossWordBtn 28");
+        Assert.Equal("", CellText(28));
+        Assert.True(M.option_arr[4].GetComponent<Button>().interactable);
+        Assert.Equal(28, M.selector);
+    }
+
+    [Fact]
+    public void HintCostsTenCoinsAndWithFewerTheNoCoinsPanelOpens()
+    {
+        OpenLevel(1);
+        GameAssets._ga.CoinsChange(15);
+        Do("Main.CrossWordBtn 64");
+        Do("Main.HintBtn");
+        Assert.Equal(5, (int)GameAssets._ga.coins);
+        Assert.Equal("چ", M.correctStr_arr[28]);
+        Assert.Equal(40, M.selector);
+        Do("Main.HintBtn");
+        Assert.Equal(5, (int)GameAssets._ga.coins);
+        Assert.Equal("", M.correctStr_arr[40]);
+        Assert.Contains("open", M.noCoinsAnim.triggers);
+        Assert.True(Shown("Canvas/NoCoinsPanel/Content"));
+    }
+
+    [Fact]
+    public void PictureEnlargesAndBackShrinksItBeforeGoingHome()
+    {
+        OpenLevel(3);
+        Do("Main.ChangeImageSize");
+        Assert.True(M.mainImageAnim.GetBool("max"));
+        Do("Main.BackBtn");
+        Assert.False(M.mainImageAnim.GetBool("max"));
+        Do("Main.BackBtn");
+        Wait(1);
+        Assert.Equal("Home", Engine.SceneName);
+    }
+
+    [Fact]
+    public void Level274ShowsTheFinishedPanel()
+    {
+        OpenLevel(274);
+        Assert.True(Shown("Canvas/FinishedPanel"));
+    }
+}
