@@ -15,6 +15,7 @@ public static class Scenes
         Engine.Register("Login", () => Login(serverUrl));
         Engine.Register("Home", Home);
         Engine.Register("Main", MainScene);
+        Engine.Register("OnlineLobby", () => OnlineLobby(serverUrl));
     }
 
     static GameObject Obj(string name, GameObject parent = null, bool active = true)
@@ -81,6 +82,49 @@ public static class Scenes
         online.young = Obj("YoungPanel", canvas, false);
         online.old = Obj("UpdatePanel", canvas, false);
         online.noNet = Obj("NoNetPanel", canvas, false);
+
+        if (GameObject.Find("MyketUnity") == null) MyketUnity();
+        var shop = Obj("Shop", canvas).AddComponent<Shop>();
+        shop.shopAnim = Panel("ShopPanel", canvas);
+        for (int i = 0; i < 3; i++) Btn("ShopBtn" + i, shop.shopAnim.transform.GetChild(0).gameObject);
+    }
+
+    /// <summary>The lasting store object with the billing stand-in and its three panels, made once.</summary>
+    static void MyketUnity()
+    {
+        var myket = Obj("MyketUnity");
+        myket.AddComponent<StoreHandler>();
+        var store = myket.AddComponent<InAppStore>();
+        store.products = new[] { "coins_100", "coins_300", "coins_1000" }
+            .Select(id => new Product { productId = id, type = Product.ProductType.InApp }).ToArray();
+        store.coins = new[] { 100, 300, 1000 };
+        var canvasShop = Obj("CanvasShop", myket);
+        store.boughtCoinAnim = Panel("BoughtCoin", canvasShop);
+        Panel("ReValidate", canvasShop);
+        store.purchaseErrorAnim = Panel("PurchaseError", canvasShop);
+    }
+
+    static void OnlineLobby(string serverUrl)
+    {
+        var canvas = Obj("Canvas");
+        var lobby = Obj("OnlineLobby", canvas).AddComponent<OnlineLobby>();
+        lobby.myUrl = serverUrl;
+        lobby.register = Obj("RegisterPanel", canvas, false);
+        var field = Obj("UserNameInput", lobby.register);
+        field.AddComponent<InputField>().textComponent = lobby.userName = Label("Text", field);
+        lobby.msgReg = Label("MsgReg", lobby.register);
+        Btn("RegisterBtn", lobby.register);
+        lobby.waiting = Obj("WaitingPanel", canvas, false);
+        lobby.msgAuth = Label("MsgAuth", lobby.waiting);
+        lobby.user = Label("UserTxt", canvas);
+        lobby.dailyCup = Label("DailyCupTxt", canvas);
+        lobby.totalCup = Label("TotalCupTxt", canvas);
+        lobby.date = Label("DateTxt", canvas);
+        lobby.solve = Btn("SolveBtn", canvas);
+        lobby.done = Obj("DonePanel", canvas, false);
+        lobby.noMore = Obj("NoMorePanel", canvas, false);
+        lobby.rank = Obj("RankPanel", canvas, false);
+        lobby.guide = Obj("GuidePanel", canvas, false);
     }
 
     /// <summary>The 108 cells (Button, Image, child Text), their 108 borders and the 14 option buttons.</summary>

@@ -24,6 +24,7 @@ public class Data
 public class OnlineLobby : MonoBehaviour
 {
     WWWForm form;
+    public string myUrl;
 
     public Text userName;
     public Text msgReg;
@@ -100,7 +101,7 @@ public class OnlineLobby : MonoBehaviour
         form = new WWWForm();
         form.AddField("user_name", user_name);
 
-        var w = new WWW("http://203.0.113.10/register.php", form);
+        var w = new WWW(myUrl + "register.php", form);
 
         yield return w;    // ارتباط با سرور 
 
@@ -147,7 +148,7 @@ public class OnlineLobby : MonoBehaviour
         form = new WWWForm();
         form.AddField("market", "myket");
                 
-        var w = new WWW("http://203.0.113.10/authentication.php", form);
+        var w = new WWW(myUrl + "authentication.php", form);
 
         yield return w;   // ارتباط با سرور 
 

@@ -11,6 +11,20 @@ public abstract class GameTest : IDisposable
     protected readonly string dataDir = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
     protected string serverUrl = "http://127.0.0.1:1/";
 
+    protected GameServer server;
+
+    /// <summary>Starts the server stand-in on a free loopback port and points the device at it.</summary>
+    protected GameServer StartServer()
+    {
+        var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        server = new GameServer(port);
+        serverUrl = server.Url;
+        return server;
+    }
+
     protected void Boot(bool offline = true) { GamePlayer.Boot(dataDir, offline, serverUrl); }
 
     protected void Do(string command)
@@ -34,6 +48,7 @@ public abstract class GameTest : IDisposable
     public void Dispose()
     {
         Engine.Reset();
+        server?.Dispose();
         if (Directory.Exists(dataDir)) Directory.Delete(dataDir, true);
     }
 }
