@@ -16,6 +16,7 @@ public static class Scenes
         Engine.Register("Home", Home);
         Engine.Register("Main", MainScene);
         Engine.Register("OnlineLobby", () => OnlineLobby(serverUrl));
+        Engine.Register("OnlineMain", OnlineMainScene);
     }
 
     static GameObject Obj(string name, GameObject parent = null, bool active = true)
@@ -127,12 +128,15 @@ public static class Scenes
         lobby.guide = Obj("GuidePanel", canvas, false);
     }
 
-    /// <summary>The 108 cells (Button, Image, child Text), their 108 borders and the 14 option buttons.</summary>
-    static void Board(GameObject canvas, out GameObject[] cells, out GameObject[] borders, out GameObject[] options, out GameObject optionPanel)
+    /// <summary>
+    /// The board that Main and OnlineMain share under the same field names: 108 cells (Button,
+    /// Image, child Text), their 108 borders, 14 option buttons, the panels and the picture.
+    /// </summary>
+    static void Board(dynamic main, GameObject canvas, GameObject mainImage, Text coinsTxt)
     {
         var board = Obj("Board", canvas);
-        cells = new GameObject[108];
-        borders = new GameObject[108];
+        var cells = new GameObject[108];
+        var borders = new GameObject[108];
         for (int i = 0; i < 108; i++)
         {
             cells[i] = Btn("Cell" + i, board);
@@ -140,13 +144,36 @@ public static class Scenes
             Label("Text", cells[i]);
             borders[i] = Obj("Border" + i, board, false);
         }
-        optionPanel = Obj("OptionPanel", canvas, false);
-        options = new GameObject[14];
+        GameObject optionPanel = Obj("OptionPanel", canvas, false);
+        var options = new GameObject[14];
         for (int i = 0; i < 14; i++)
         {
             options[i] = Btn("Option" + i, optionPanel);
             Label("Text", options[i]);
         }
+        main.cw_arr = cells;
+        main.cwBorder_arr = borders;
+        main.option_arr = options;
+        main.optionPanel = optionPanel;
+        main.cwQty = 108;
+        main.status_arr = new int[108];
+        main.active_arr = new int[108];
+        main.correctStr_arr = Blanks(108);
+        main.answerStr_arr = Blanks(108);
+        main.guide_arr = Blanks(10);
+        GameObject helpPanel = Obj("HelpPanel", canvas, false);
+        main.helpPanel = helpPanel;
+        main.guideTxt = Label("GuideTxt", helpPanel);
+        main.beginPanel = Obj("BeginPanel", canvas, false);
+        main.blockerPanel = Obj("BlockerPanel", canvas, false);
+        main.hourGlass = Obj("HourGlass", canvas, false);
+        main.circlePrefab = Obj("Circle", Obj("Prefabs", null, false));
+        main.starPS = Obj("StarPS", canvas).AddComponent<ParticleSystem>();
+        main.coinsTxt = coinsTxt;
+        main.canvasAnim = canvas.AddComponent<Animator>();
+        main.noCoinsAnim = Panel("NoCoinsPanel", canvas);
+        main.mainImageAnim = mainImage.AddComponent<Animator>();
+        main.mainImageBtn = mainImage.GetComponent<Button>();
     }
 
     static string[] Blanks(int n) { return Enumerable.Repeat("", n).ToArray(); }
@@ -154,7 +181,6 @@ public static class Scenes
     static void MainScene()
     {
         var canvas = Obj("Canvas");
-        var canvasAnim = canvas.AddComponent<Animator>();
         var mainImage = Btn("MainImage", canvas);
         var topPanel = Obj("TopPanel", canvas);
         Label("LevelTxt", topPanel);
@@ -183,26 +209,8 @@ public static class Scenes
         ll.finishedPanel = Obj("FinishedPanel", canvas, false);
 
         var main = Obj("Main", canvas).AddComponent<Main>();
-        Board(canvas, out main.cw_arr, out main.cwBorder_arr, out main.option_arr, out main.optionPanel);
-        main.cwQty = 108;
-        main.status_arr = new int[108];
-        main.active_arr = new int[108];
-        main.correctStr_arr = Blanks(108);
-        main.answerStr_arr = Blanks(108);
-        main.guide_arr = Blanks(10);
-        main.helpPanel = Obj("HelpPanel", canvas, false);
-        main.guideTxt = Label("GuideTxt", main.helpPanel);
+        Board(main, canvas, mainImage, coinsTxt);
         Btn("HintBtn", main.helpPanel);
-        main.beginPanel = Obj("BeginPanel", canvas, false);
-        main.blockerPanel = Obj("BlockerPanel", canvas, false);
-        main.hourGlass = Obj("HourGlass", canvas, false);
-        main.circlePrefab = Obj("Circle", Obj("Prefabs", null, false));
-        main.starPS = Obj("StarPS", canvas).AddComponent<ParticleSystem>();
-        main.coinsTxt = coinsTxt;
-        main.canvasAnim = canvasAnim;
-        main.noCoinsAnim = Panel("NoCoinsPanel", canvas);
-        main.mainImageAnim = mainImage.AddComponent<Animator>();
-        main.mainImageBtn = mainImage.GetComponent<Button>();
         main.win = WinPanel(canvas);
 
         var tut = Obj("Tutorial", canvas).AddComponent<Tutorial>();
@@ -217,6 +225,29 @@ public static class Scenes
         tut.mainImageFrame = Obj("MainImageFrame", tut.gameObject, false);
         tut.sceneButtons = Enumerable.Range(0, 4).Select(i => Btn("SceneButton" + i, tut.gameObject, false)).ToArray();
         tut.handPositions = Enumerable.Range(0, 4).Select(i => Obj("HandPosition" + i, tut.gameObject).transform).ToArray();
+    }
+
+    static void OnlineMainScene()
+    {
+        var canvas = Obj("Canvas");
+        var mainImage = Btn("MainImage", canvas);
+        var topPanel = Obj("TopPanel", canvas);
+        var coinsTxt = Label("CoinsTxt", topPanel);
+        var pack = Obj("OnlinePack").AddComponent<OnlinePack>();
+        Obj("OnlineLevelLoader").AddComponent<OnlineLevelLoader>().onlinepack = pack;
+
+        var main = Obj("OnlineMain", canvas).AddComponent<OnlineMain>();
+        Board(main, canvas, mainImage, coinsTxt);
+        main.timer = Label("TimerTxt", topPanel);
+        main.hintBtn = Btn("HintBtn", main.helpPanel);
+        main.leftHint = Label("LeftHintTxt", main.hintBtn);
+        main.win = Obj("WinPanel", canvas, false);
+        Btn("BackBtn", main.win);
+        var shop = Obj("Shop", canvas).AddComponent<Shop>();
+        shop.shopAnim = Panel("ShopPanel", canvas);
+        for (int i = 0; i < 3; i++) Btn("ShopBtn" + i, shop.shopAnim.transform.GetChild(0).gameObject);
+        // OnlineMain's Start fills slots 2 to 4 with the MyketUnity panels.
+        main.allPanels = new[] { main.noCoinsAnim.gameObject, shop.shopAnim.gameObject, null, null, null };
     }
 
     static GameObject WinPanel(GameObject canvas)

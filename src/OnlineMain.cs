@@ -416,6 +416,8 @@ public class OnlineMain : MonoBehaviour
             correctStr_arr[i] = cw_arr[i].GetComponentInChildren<Text>().text;
         }
 
+        OnlineController._oc.CupsGain(1);
+
         foreach (int i in selectedTagList)
             yield return WinEffect(cw_arr[i], true);
 
@@ -434,6 +436,8 @@ public class OnlineMain : MonoBehaviour
         for (int x = 0; x < cw_arr.Length; x++)
             if (correctStr_arr[x] != answerStr_arr[x])
                 yield break;
+        OnlineController._oc.puzzleSolved = true;
+        OnlineController._oc.Save();
         blockerPanel.SetActive(true);
         mainImageBtn.interactable = false;
 

@@ -45,6 +45,39 @@ public abstract class GameTest : IDisposable
 
     protected static bool Shown(string path) { return GameObject.Find(path) != null; }
 
+    /// <summary>Picks word n of the board (Main or OnlineMain) by tapping its first cell, twice where it is the crossing word, then taps its letters.</summary>
+    protected void SolveWord(dynamic board, int n, string what)
+    {
+        string name = board.GetType().Name;
+        var tags = (System.Collections.Generic.List<int>)board.GetType().GetField("tag" + n + "_list").GetValue(board);
+        Do(name + ".CrossWordBtn " + tags[0]);
+        if (board.wordNo != n) Do(name + ".CrossWordBtn " + tags[0]);
+        Assert.Equal(n, (int)board.wordNo);
+        while (board.selectorActive)
+        {
+            string letter = board.answerStr_arr[board.selector];
+            int option = Array.FindIndex((GameObject[])board.option_arr, o => o.activeSelf
+                && o.GetComponent<UnityEngine.UI.Button>().interactable && o.GetComponentInChildren<UnityEngine.UI.Text>().text == letter);
+            Assert.True(option >= 0, what + " word " + n + ": no option " + letter);
+            Do(name + ".OptionBtns " + option);
+        }
+        WaitUntil(() => tags.Count == 0);
+        Assert.True(tags.Count == 0, what + " word " + n + " not solved");
+    }
+
+    /// <summary>Solves every word that still has a letter to find, until the win panel shows.</summary>
+    protected void SolveAll(dynamic board, string what)
+    {
+        for (int n = 1; n <= 10; n++)
+        {
+            var tags = (System.Collections.Generic.List<int>)board.GetType().GetField("tag" + n + "_list").GetValue(board);
+            string[] correct = board.correctStr_arr, answer = board.answerStr_arr;
+            if (tags.Exists(c => correct[c] != answer[c])) SolveWord(board, n, what);
+        }
+        WaitUntil(() => Shown("Canvas/WinPanel"));
+        Assert.True(Shown("Canvas/WinPanel"), what + " did not reach the win panel");
+    }
+
     public void Dispose()
     {
         Engine.Reset();

@@ -20,33 +20,7 @@ public class OfflineGameTests : GameTest
 
     static string CellText(int cell) { return M.cw_arr[cell].GetComponentInChildren<Text>().text; }
 
-    /// <summary>Picks word n by tapping its first cell (twice where it is the crossing word), then taps its letters.</summary>
-    void SolveWord(int n, int level)
-    {
-        var tags = (List<int>)typeof(Main).GetField("tag" + n + "_list").GetValue(M);
-        Do("Main.CrossWordBtn " + tags[0]);
-        if (M.wordNo != n) Do("Main.CrossWordBtn " + tags[0]);
-        Assert.Equal(n, M.wordNo);
-        while (M.selectorActive)
-        {
-            var letter = M.answerStr_arr[M.selector];
-            int option = System.Array.FindIndex(M.option_arr, o => o.activeSelf && o.GetComponent<Button>().interactable
-                && o.GetComponentInChildren<Text>().text == letter);
-            Assert.True(option >= 0, "level " + level + " word " + n + ": no option " + letter);
-            Do("Main.OptionBtns " + option);
-        }
-        WaitUntil(() => tags.Count == 0);
-        Assert.True(tags.Count == 0, "level " + level + " word " + n + " not solved");
-    }
-
-    void SolveLevel(int level)
-    {
-        for (int n = 1; n <= 10; n++)
-            if (((List<int>)typeof(Main).GetField("tag" + n + "_list").GetValue(M)).Exists(c => M.correctStr_arr[c] != M.answerStr_arr[c]))
-                SolveWord(n, level);
-        WaitUntil(() => Shown("Canvas/WinPanel"));
-        Assert.True(Shown("Canvas/WinPanel"), "level " + level + " did not reach the win panel");
-    }
+    void SolveLevel(int level) { SolveAll(M, "level " + level); }
 
     [Fact]
     public void Level1ByTheTutorialStepsAndTapsEndsOnTheWinPanelWithFourCoinsMore()
@@ -71,7 +45,7 @@ public class OfflineGameTests : GameTest
         Do("Tutorial.Continue");
         Assert.False(Shown("Canvas/Tutorial/TalkPanel"));
         int coins = GameAssets._ga.coins;
-        SolveWord(1, 1);
+        SolveWord(M, 1, "level 1");
         Wait(1.2f);
         Assert.True(Shown("Canvas/WinPanel"));
         Assert.Equal(coins + 4, (int)GameAssets._ga.coins);
