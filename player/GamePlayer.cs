@@ -69,7 +69,13 @@ public static class GamePlayer
     {
         var sb = new StringBuilder();
         var ga = GameAssets._ga;
-        sb.AppendLine("== " + Engine.SceneName + (ga != null ? "  (level " + ga.levelNo + ", coins " + ga.coins + ")" : ""));
+        sb.Append("== " + Engine.SceneName);
+        if (ga != null)
+            sb.Append("  (level " + ga.levelNo + ", coins " + ga.coins + ", people " + ga.people + ", news \"" + ga.news + "\""
+                + (ga.daily ? ", daily gift" : "") + (ga.upAvailable ? ", update" : "") + (ga.validGuest ? ", guest" : "") + ")");
+        var oc = OnlineController._oc;
+        if (oc != null) sb.Append("  (puzzle " + oc.puzzleNo + (oc.puzzleSolved ? " solved" : "") + ", cups " + oc.dailyCup + "/" + oc.totalCup + ")");
+        sb.AppendLine();
         foreach (var root in Engine.Objects.Where(o => o.transform.parent == null)) Print(root, 0, sb);
         return sb.ToString();
     }
@@ -84,6 +90,7 @@ public static class GamePlayer
                 case InputField f: sb.Append(" [input \"" + f.text + "\"]"); break;
                 case Text t when t.text != "": sb.Append(" \"" + t.text + "\""); break;
                 case Image i when i.sprite != null: sb.Append(" [sprite " + i.sprite.name + "]"); break;
+                case AudioSource a when a.isPlaying: sb.Append(" [playing " + a.clip.name + "]"); break;
                 case Button b: sb.Append(b.interactable ? " [button]" : " [button off]"); break;
                 case Animator a when a.triggers.Count + a.bools.Count > 0:
                     sb.Append(" [anim " + string.Join(" ", a.triggers.Concat(a.bools.Select(p => p.Key + "=" + p.Value))) + "]");

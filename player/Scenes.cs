@@ -55,7 +55,7 @@ public static class Scenes
     {
         Obj("GameAssets").AddComponent<GameAssets>();
         Obj("AudioManager").AddComponent<AudioManager>().sounds = soundNames
-            .Select(n => new Sound { name = n, clip = new AudioClip { name = n }, volume = 1, pich = 1, loop = n == "Home" || n == "Game" }).ToArray();
+            .Select(n => new Sound { name = n, clip = new AudioClip { name = n, length = 1 }, volume = 1, pich = 1, loop = n == "Home" || n == "Game" }).ToArray();
         Obj("OnlineController").AddComponent<OnlineController>();
 
         var canvas = Obj("Canvas");

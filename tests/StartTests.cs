@@ -33,4 +33,19 @@ public class StartTests : GameTest
         Assert.Equal(2, GameAssets._ga.levelNo);
         Assert.Equal(37, (int)GameAssets._ga.coins);
     }
+
+    static bool Playing(string sound) { return System.Array.Find(AudioManager._am.sounds, s => s.name == sound).source.isPlaying; }
+
+    [Fact]
+    public void HomeMusicStopsWhenTheGameStartsItsOwn()
+    {
+        Boot();
+        Do("Login.StartGameBtn");
+        Wait(0.1f);
+        Assert.True(Playing("Home"));
+        Do("Home.PlayBtn");
+        Wait(0.1f);
+        Assert.False(Playing("Home"));
+        Assert.True(Playing("Game"));
+    }
 }

@@ -7,16 +7,22 @@ namespace UnityEngine
 {
     public class Sprite : Object { }
 
-    public class AudioClip : Object { }
+    public class AudioClip : Object
+    {
+        public float length;
+    }
 
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
         public float volume = 1, pitch = 1;
         public bool loop;
-        public bool isPlaying { get; private set; }
-        public void Play() { isPlaying = true; }
-        public void Stop() { isPlaying = false; }
+        bool playing;
+        float startedAt;
+        /// <summary>A looping source plays until stopped, another one for its clip's length.</summary>
+        public bool isPlaying { get { return playing && (loop || Time.time < startedAt + clip.length); } }
+        public void Play() { playing = true; startedAt = Time.time; }
+        public void Stop() { playing = false; }
     }
 
     public class ParticleSystem : Component
