@@ -27,7 +27,7 @@ public class InAppStore : MonoBehaviour, IBillingListener
 
     public void purchaseProduct(int index)
     {
-        storeHandler.BuyProduct(products[index].productId, products[index].type.ToString());
+        storeHandler.BuyProduct(products[index].productId);
     }
 
     public void OnBillingServiceSetupFinished()

@@ -53,6 +53,33 @@ public class OfflineGameTests : GameTest
     }
 
     [Fact]
+    public void Levels3And5TeachThePictureAndTheHintThenHideTheTalk()
+    {
+        OpenLevel(3);
+        Wait(2.5f);
+        Assert.Contains("تصویر را لمس کن", Find("Canvas/Tutorial/TalkPanel/TalkTxt").GetComponent<Text>().text);
+        Do("Tutorial.Continue");
+        Assert.False(Shown("Canvas/Tutorial/TalkPanel"));
+        Assert.True(Shown("Canvas/Tutorial/NotEffBlocker"));
+
+        GameAssets._ga.levelNo = 5;
+        Do("Main.BackBtn");
+        Wait(1);
+        Do("Home.PlayBtn");
+        Wait(2.5f);
+        Assert.Contains("راهنما", Find("Canvas/Tutorial/TalkPanel/TalkTxt").GetComponent<Text>().text);
+        Do("Tutorial.Continue");
+        Assert.False(Shown("Canvas/Tutorial/TalkPanel"));
+
+        GameAssets._ga.levelNo = 4;
+        Do("Main.BackBtn");
+        Wait(1);
+        Do("Home.PlayBtn");
+        Wait(2.5f);
+        Assert.False(Shown("Canvas/Tutorial/TalkPanel"));
+    }
+
+    [Fact]
     public void EveryLevelOpensAndIsSolvedByTapsThroughNextLevel()
     {
         OpenLevel(1);
@@ -148,9 +175,9 @@ public class OfflineGameTests : GameTest
     {
         OpenLevel(3);
         Do("Main.ChangeImageSize");
-        Assert.True(M.mainImageAnim.GetBool("max"));
+        Assert.True(M.mainImageAnim.bools["max"]);
         Do("Main.BackBtn");
-        Assert.False(M.mainImageAnim.GetBool("max"));
+        Assert.False(M.mainImageAnim.bools["max"]);
         Do("Main.BackBtn");
         Wait(1);
         Assert.Equal("Home", Engine.SceneName);

@@ -23,7 +23,7 @@ public class StoreHandler : MonoBehaviour
         listener.OnBillingServiceSetupFinished();
     }
 
-    public void BuyProduct(string productId, string payload)
+    public void BuyProduct(string productId)
     {
         if (!answersPaid)
         {
@@ -34,7 +34,6 @@ public class StoreHandler : MonoBehaviour
         {
             orderId = Guid.NewGuid().ToString("N"),
             purchaseToken = Guid.NewGuid().ToString("N"),
-            payload = payload,
             purchaseState = 0,
             purchaseTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds().ToString(),
             productId = productId,

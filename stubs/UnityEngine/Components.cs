@@ -45,7 +45,6 @@ namespace UnityEngine
             onTrigger?.Invoke(name);
         }
         public void SetBool(string name, bool value) { bools[name] = value; }
-        public bool GetBool(string name) { return bools.TryGetValue(name, out var v) && v; }
     }
 
     public struct Color
@@ -60,11 +59,6 @@ namespace UnityEngine
         public byte r, g, b, a;
         public Color32(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
         public static implicit operator Color(Color32 c) { return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f); }
-        public static implicit operator Color32(Color c)
-        {
-            return new Color32((byte)Math.Round(c.r * 255), (byte)Math.Round(c.g * 255), (byte)Math.Round(c.b * 255), (byte)Math.Round(c.a * 255));
-        }
-        public override string ToString() { return r + "," + g + "," + b + "," + a; }
     }
 
     public struct Vector2
@@ -100,7 +94,6 @@ namespace UnityEngine
     {
         static readonly System.Random rng = new System.Random();
         public static int Range(int min, int max) { return rng.Next(min, max); }
-        public static float Range(float min, float max) { return min + (float)rng.NextDouble() * (max - min); }
     }
 }
 

@@ -189,9 +189,7 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static bool quiet;
-        public static void Log(object message) { if (!quiet) Console.Error.WriteLine(message); }
-        public static void LogWarning(object message) { Log(message); }
+        public static void Log(object message) { Console.Error.WriteLine(message); }
         public static void LogException(Exception exception) { Log(exception); }
     }
 
