@@ -112,7 +112,7 @@ public static class GamePlayer
     {
         var dataDir = Environment.GetEnvironmentVariable("GAME_DATA_DIR");
         if (string.IsNullOrEmpty(dataDir))
-            dataDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "crossword-game");
+            dataDir = Path.GetFullPath(".game-data");
         var url = Environment.GetEnvironmentVariable("GAME_SERVER_URL");
         Boot(dataDir, args.Contains("--offline"), string.IsNullOrEmpty(url) ? DefaultServerUrl : url);
         string line;

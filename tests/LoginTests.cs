@@ -20,6 +20,18 @@ public class LoginTests : GameTest
     }
 
     [Fact]
+    public void DeviceStillOnEmptyAsksForACodeAgainThenGoesHome()
+    {
+        StartServer();
+        Boot(offline: true);
+        Assert.Equal("empty", PlayerPrefs.GetString("invitationCode"));
+        Boot(offline: false);
+        Wait(0.2f);
+        Assert.Equal("Home", Engine.SceneName);
+        Assert.Equal(6, PlayerPrefs.GetString("invitationCode").Length);
+    }
+
+    [Fact]
     public void LaterLaunchLogsInAndSetsNewsPeopleDailyAndUpdate()
     {
         StartServer();
