@@ -86,6 +86,8 @@ public class OfflineGameTests : GameTest
         for (int level = 1; level <= 273; level++)
         {
             Assert.Equal(level, GameAssets._ga.levelNo);
+            var title = Find("Canvas/TopPanel/LevelTxt").GetComponent<Text>().text;
+            Assert.Equal("مرحله " + level, string.Concat(title.Select(c => c >= '۰' && c <= '۹' ? (char)('0' + c - '۰') : c)));
             SolveLevel(level);
             WaitUntil(() => Shown("Canvas/WinPanel/ContinueBtn"));
             Do("WinP.NextLevelBtn");
