@@ -23,6 +23,16 @@ public static class GamePlayer
         Engine.Frame();
     }
 
+    /// <summary>The methods that the scenes' buttons call on click: the only ones a command runs.</summary>
+    static readonly string[] ButtonMethods =
+    {
+        "Login.RegisterCodeBtn", "Login.StartGameBtn", "Home.PlayBtn", "OnlineLogin.OpenBtn", "Shop.OpenShop", "Shop.ShopBtns",
+        "Main.CrossWordBtn", "Main.OptionBtns", "Main.HintBtn", "Main.ChangeImageSize", "Main.BackBtn",
+        "OnlineMain.CrossWordBtn", "OnlineMain.OptionBtns", "OnlineMain.HintBtn", "OnlineMain.ChangeImageSize", "OnlineMain.BackBtn",
+        "Tutorial.Continue", "Tutorial.HandPointedBtns", "WinP.NextLevelBtn", "OnlineLobby.RegisterBtn", "OnlineLobby.SolveBtn",
+        "OnlineLobby.HomeBtn", "OnlineLobby.RankBtn", "OnlineLobby.GuideBtn",
+    };
+
     public static void Wait(float seconds)
     {
         for (float t = 0; t < seconds; t += Engine.Step) Engine.Frame();
@@ -47,7 +57,7 @@ public static class GamePlayer
                 break;
             default:
                 var call = parts[0].Split('.');
-                if (call.Length != 2) return "unknown command: " + line + "\n";
+                if (!ButtonMethods.Contains(parts[0])) return "no button calls " + parts[0] + "\n";
                 var target = Engine.Objects.Where(o => o.activeInHierarchy)
                     .Select(o => o.GetComponents<Component>().FirstOrDefault(c => c.GetType().Name == call[0])).FirstOrDefault(c => c != null);
                 if (target == null) return "no active " + call[0] + "\n";

@@ -19,6 +19,8 @@ public class ShopTests : GameTest
     {
         OpenShop();
         GameAssets._ga.CoinsChange(7);
+        Assert.Equal("no button calls StoreHandler.AnswerPaid\n", GamePlayer.Command("StoreHandler.AnswerPaid"));
+        Assert.Equal("no button calls GameAssets.CoinsChange\n", GamePlayer.Command("GameAssets.CoinsChange 1000"));
         Do("Shop.ShopBtns 0");
         Assert.Contains("open", Panel("PurchaseError").triggers);
         Assert.Empty(Panel("BoughtCoin").triggers);

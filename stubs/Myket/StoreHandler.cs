@@ -3,7 +3,10 @@
 // Only a test's own call to AnswerPaid makes it finish purchases as paid.
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using UnityEngine;
+
+[assembly: InternalsVisibleTo("Tests")]
 
 public class StoreHandler : MonoBehaviour
 {
@@ -11,8 +14,8 @@ public class StoreHandler : MonoBehaviour
     bool answersPaid;
     readonly Dictionary<string, Purchase> unconsumed = new Dictionary<string, Purchase>();
 
-    /// <summary>For tests only: finish purchases as paid.</summary>
-    public void AnswerPaid()
+    /// <summary>For tests only (internal, seen by the tests' assembly alone): finish purchases as paid.</summary>
+    internal void AnswerPaid()
     {
         answersPaid = true;
     }
