@@ -62,7 +62,6 @@ public static class GamePlayer
                     .Select(o => o.GetComponents<Component>().FirstOrDefault(c => c.GetType().Name == call[0])).FirstOrDefault(c => c != null);
                 if (target == null) return "no active " + call[0] + "\n";
                 var method = target.GetType().GetMethod(call[1]);
-                if (method == null) return "no method " + parts[0] + "\n";
                 var ps = method.GetParameters();
                 object[] args = ps.Length == 0 ? null
                     : new object[] { ps[0].ParameterType == typeof(int) ? int.Parse(arg) : (object)arg };
