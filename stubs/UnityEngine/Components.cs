@@ -25,11 +25,11 @@ namespace UnityEngine
         public void Stop() { playing = false; }
     }
 
+    /// <summary>Draws nothing: playing and emitting particles have no effect here.</summary>
     public class ParticleSystem : Component
     {
-        public int played, emitted;
-        public void Play() { played++; }
-        public void Emit(int count) { emitted += count; }
+        public void Play() { }
+        public void Emit(int count) { }
     }
 
     /// <summary>Records triggers and bools; onTrigger stands for what the controller's clips do.</summary>
