@@ -1556,7 +1556,7 @@
              "ز",
              "م"
          });
-         Main._main.guide_arr[0] = "۱ کلمه )۴(";
+         Main._main.guide_arr[0] = "۱ کلمه )۶(";
          Main._main.guide_arr[1] = "۱ کلمه )۳(";
          Main._main.guide_arr[2] = "۱ کلمه )۳(";
          Main._main.guide_arr[3] = "۱ کلمه )۳(";

@@ -93,7 +93,7 @@ levelTxt=GameObject.Find("TopPanel/LevelTxt").GetComponent<Text>();
         Main._main.guide_arr[2] = "۱ کلمه )۴(";
         Main._main.guide_arr[3] = "۱ کلمه )۴(";
         Main._main.guide_arr[4] = "۱ کلمه )۳(";
-        Main._main.guide_arr[5] = "۱ کلمه )۴(";
+        Main._main.guide_arr[5] = "۱ کلمه )۵(";
     }
     //-----------------------------------------------------------------  on click level2  
     public void Level2()
@@ -195,9 +195,9 @@ levelTxt=GameObject.Find("TopPanel/LevelTxt").GetComponent<Text>();
         mainImg.sprite = Resources.Load<Sprite>("backlit-beach-dawn-988622");
         levelTxt.text = "مرحله ۹۰";
         
-        // The 18 cells include the eight-cell run 38 to 45, which tag1_list uses as one entry.
-        int[] arr = new int[18] { 4, 16,28, 38,39,40,41,42,43,44,45,51, 63, 74,75,76,77, 87 };
-        string[] ansarr = new string[18] { "ک", "ل", "ا", "م", "ا","ه","ی","گ","ی","ر","ی","س","ک","ق","ل","ا","ب","ه" };
+        // The 20 cells include the eight-cell run 38 to 45, which tag1_list uses as one entry.
+        int[] arr = new int[20] { 4, 16,28, 32, 38,39,40,41,42,43,44,45,51, 56, 63, 74,75,76,77, 87 };
+        string[] ansarr = new string[20] { "ک", "ل", "ا", "م", "م", "ا","ه","ی","گ","ی","ر","ی","س","د","ک","ق","ل","ا","ب","ه" };
         List<int> corrarr = new List<int> { };
         int s = 0;
         foreach (int i in arr)

@@ -115,7 +115,7 @@ public class Karamooz : MonoBehaviour
         Main._main.op3_list.AddRange(new string[] {"ب", "ل", "ا","ش","م","ی","ز","ر" });
         // Two words share this one slot. The hint gives both lengths, and tag1_list spans cells 50
         // to 56 as a single row.
-        Main._main.guide_arr[0] = "۲ کلمه )۵،۳(";
+        Main._main.guide_arr[0] = "۲ کلمه )۴،۳(";
         Main._main.guide_arr[1] = "۱ کلمه )۵(";
         Main._main.guide_arr[2] = "۱ کلمه )۳(";
     }
@@ -574,7 +574,7 @@ public class Karamooz : MonoBehaviour
             Main._main.correctStr_arr[m] = Main._main.answerStr_arr[m];
         }
         Main._main.tag1_list.AddRange(new int[] { 27, 28, 29 ,30});
-        Main._main.tag2_list.AddRange(new int[] { 50,50,51,52,53,54 ,55 });
+        Main._main.tag2_list.AddRange(new int[] { 50,51,52,53,54 ,55 });
         Main._main.tag3_list.AddRange(new int[] { 16,28,40,52,64 });
         Main._main.tag4_list.AddRange(new int[] { 43,55,67,79});
         Main._main.op1_list.AddRange(new string[] { "ق" , "ک" , "ن" , "ی" , "د" , "ب" , "ا" , "ر" , "ه" , "ش" });

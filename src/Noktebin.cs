@@ -136,9 +136,8 @@ public class Noktebin : MonoBehaviour {
 			Main._main.correctStr_arr [num] = Main._main.answerStr_arr [num];
 		}
 
-		// Eight cells in one row (38 to 45), hinted as two words of 4 and 3 letters. The hint
-		// lengths add to 7 while the row has 8 cells, so the hint and the slot have to be kept in
-		// step by hand.
+		// Eight cells in one row (38 to 45), hinted as two words of 3 and 5 letters. The hint
+		// lengths add to the 8 cells, so the hint and the slot have to be kept in step by hand.
 		Main._main.tag1_list.AddRange (new int[] {38,39,40,41,42,43,44,45});
 		Main._main.tag2_list.AddRange (new int[] {61,62,63});
 		Main._main.tag3_list.AddRange (new int[] {27,39,51,63,75,87});
@@ -152,7 +151,7 @@ public class Noktebin : MonoBehaviour {
 		Main._main.op5_list.AddRange (new string[]{ "ه", "ج", "د", "ا", "و", "ل", "ی", "ک", "ح", "ص", "ش", "ذ" });
 		Main._main.op6_list.AddRange (new string[]{ "ی", "ا", "ص", "ز", "ی", "ب", "ر", "ن", "ح", "ص" });
 		// Hint for tag1 above; its lengths are summed against the eight cells of that slot.
-		Main._main.guide_arr[0] = "۲ کلمه )۴،۳(";
+		Main._main.guide_arr[0] = "۲ کلمه )۵،۳(";
 		Main._main.guide_arr[1] = "۱ کلمه )۳(";
 		Main._main.guide_arr[2] = "۱ کلمه )۶(";
 		Main._main.guide_arr[3] = "۱ کلمه )۵(";
@@ -238,7 +237,7 @@ public class Noktebin : MonoBehaviour {
 		Main._main.op7_list.AddRange (new string[]{ "ش", "س", "و", "ق", "ن", "ی", "ف", "ز", "ا", "ق", "ط", "ر" });
 		Main._main.op8_list.AddRange (new string[]{ "ک", "ل", "گ", "س", "ه", "ش", "ب", "ر", "ن", "ط" });
 		Main._main.guide_arr[0] = "۱ کلمه )۶(";
-		Main._main.guide_arr[1] = "۱ کلمه )۵(";
+		Main._main.guide_arr[1] = "۱ کلمه )۶(";
 		Main._main.guide_arr[2] = "۱ کلمه )۴(";
 		Main._main.guide_arr[3] = "۱ کلمه )۴(";
 		Main._main.guide_arr[4] = "۱ کلمه )۳(";
@@ -503,7 +502,7 @@ public class Noktebin : MonoBehaviour {
 		Main._main.guide_arr[5] = "۱ کلمه )۶(";
 		Main._main.guide_arr[6] = "۱ کلمه )۳(";
 		Main._main.guide_arr[7] = "۱ کلمه )۶(";
-		Main._main.guide_arr[8] = "۱ کلمه )۳(";
+		Main._main.guide_arr[8] = "۱ کلمه )۵(";
 	}
 	public void Level12(){
 		mainImg.sprite = Resources.Load<Sprite> ("children-1639420_1920");

@@ -213,7 +213,7 @@ public class Tizbin : MonoBehaviour
         Main._main.guide_arr[0] = "1 کلمه )7(";
         Main._main.guide_arr[1] = "2 کلمه )3،3(";
         Main._main.guide_arr[2] = "1 کلمه )4(";
-        Main._main.guide_arr[3] = "1 کلمه )4(";
+        Main._main.guide_arr[3] = "1 کلمه )5(";
         Main._main.guide_arr[4] = "1 کلمه )7(";
         Main._main.guide_arr[5] = "1 کلمه )3(";
         Main._main.guide_arr[6] = "1 کلمه )3(";

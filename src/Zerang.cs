@@ -393,7 +393,7 @@ public class Zerang : MonoBehaviour
         Main._main.op5_list.AddRange(op5);
         Main._main.op6_list.AddRange(op6);
         Main._main.guide_arr[0] = "۱ کلمه )۴(";
-        Main._main.guide_arr[1] = "۱ کلمه )۴،۴(";
+        Main._main.guide_arr[1] = "۲ کلمه )۴،۴(";
         Main._main.guide_arr[2] = "۱ کلمه )۳(";
         Main._main.guide_arr[3] = "۱ کلمه )۶(";
         Main._main.guide_arr[4] = "۱ کلمه )۲(";
@@ -735,7 +735,7 @@ public class Zerang : MonoBehaviour
         Main._main.guide_arr[4] = "۱ کلمه )۳(";
         Main._main.guide_arr[5] = "۱ کلمه )۳(";
         Main._main.guide_arr[6] = "۱ کلمه )۴(";
-        Main._main.guide_arr[7] = "۲ کلمه )۴،۵(";
+        Main._main.guide_arr[7] = "۲ کلمه )۶،۳(";
     }
     /// <summary>
     /// Has 5 words: tag1 to tag5 and guide_arr[0..4].
@@ -877,7 +877,7 @@ public class Zerang : MonoBehaviour
         Main._main.guide_arr[2] = "۱ کلمه )۵(";
         Main._main.guide_arr[3] = "۱ کلمه )۴(";
         Main._main.guide_arr[4] = "۱ کلمه )۳(";
-        Main._main.guide_arr[5] = "۱ کلمه )۴،۳(";
+        Main._main.guide_arr[5] = "۲ کلمه )۴،۳(";
         Main._main.guide_arr[6] = "۱ کلمه )۵(";
     }
     /// <summary>
@@ -924,8 +924,8 @@ public class Zerang : MonoBehaviour
         Main._main.guide_arr[1] = "۱ کلمه )۵(";
         Main._main.guide_arr[2] = "۱ کلمه )۵(";
         Main._main.guide_arr[3] = "۱ کلمه )۳(";
-        Main._main.guide_arr[4] = "۱ کلمه )۷(";
-        Main._main.guide_arr[5] = "۱ کلمه )۳(";
+        Main._main.guide_arr[4] = "۱ کلمه )۳(";
+        Main._main.guide_arr[5] = "۱ کلمه )۷(";
     }
     /// <summary>
     /// A 2-cell down word (52, 64) shares cell 64 with the 6-cell row in tag3_list.

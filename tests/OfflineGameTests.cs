@@ -22,6 +22,22 @@ public class OfflineGameTests : GameTest
 
     void SolveLevel(int level) { SolveAll(M, "level " + level); }
 
+    /// <summary>Each word's cells are distinct and shown with a letter, and its hint's lengths add up to them.</summary>
+    static void AssertEachHintFitsItsWord(int level)
+    {
+        for (int n = 1; n <= 10; n++)
+        {
+            var cells = (List<int>)typeof(Main).GetField("tag" + n + "_list").GetValue(M);
+            if (cells.Count == 0) continue;
+            string hint = M.guide_arr[n - 1], what = "level " + level + " word " + n + " " + hint;
+            int letters = hint.Substring(hint.IndexOf(')') + 1).Split('،')
+                .Sum(part => part.Where(char.IsDigit).Aggregate(0, (v, c) => v * 10 + (int)char.GetNumericValue(c)));
+            Assert.True(cells.Distinct().Count() == cells.Count, what);
+            Assert.True(cells.All(c => M.cw_arr[c].activeSelf && M.answerStr_arr[c] != ""), what);
+            Assert.True(letters == cells.Count, what);
+        }
+    }
+
     [Fact]
     public void Level1ByTheTutorialStepsAndTapsEndsOnTheWinPanelWithFourCoinsMore()
     {
@@ -88,6 +104,9 @@ public class OfflineGameTests : GameTest
             Assert.Equal(level, GameAssets._ga.levelNo);
             var title = Find("Canvas/TopPanel/LevelTxt").GetComponent<Text>().text;
             Assert.Equal("مرحله " + level, string.Concat(title.Select(c => c >= '۰' && c <= '۹' ? (char)('0' + c - '۰') : c)));
+            AssertEachHintFitsItsWord(level);
+            // Lengths are written last word first: دزد دریایی is 3 then 6.
+            if (level == 122) Assert.Equal("۲ کلمه )۶،۳(", M.guide_arr[7]);
             SolveLevel(level);
             WaitUntil(() => Shown("Canvas/WinPanel/ContinueBtn"));
             Do("WinP.NextLevelBtn");
