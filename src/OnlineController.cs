@@ -31,17 +31,17 @@ public class OnlineController : MonoBehaviour
         data.puzzleSolved = puzzleSolved;
         data.puzzleFresh = puzzleFresh;
         data.puzzleHelp = puzzleHelp;
-        File.WriteAllText(Application.persistentDataPath + "/OnlineInfo.dat", JsonUtility.ToJson(data));
+        File.WriteAllText(SaveFilePath, JsonUtility.ToJson(data));
     }
 
     public void Load()
     {
-        if (File.Exists(Application.persistentDataPath + "/OnlineInfo.dat"))
+        if (File.Exists(SaveFilePath))
         {
             OnlineData data;
             try
             {
-                data = JsonUtility.FromJson<OnlineData>(File.ReadAllText(Application.persistentDataPath + "/OnlineInfo.dat"));
+                data = JsonUtility.FromJson<OnlineData>(File.ReadAllText(SaveFilePath));
             }
             catch (System.ArgumentException)
             {

@@ -154,14 +154,14 @@ public class OnlineLobby : MonoBehaviour
 
         if (string.IsNullOrEmpty(w.error))      // ارتباط با سرور درست بود
         {
-            Data Data = JsonUtility.FromJson<Data>(w.text);
+            Data data = JsonUtility.FromJson<Data>(w.text);
 
-            if (Data.success)                       //   ارتباط و پاسخ درست بود
+            if (data.success)                       //   ارتباط و پاسخ درست بود
             {
                 waiting.SetActive(false);
 
                 //نام جدول و مشخصات کاربر
-                PrepareLobby(Data.puzzle_no, Data.puzzle_name);
+                PrepareLobby(data.puzzle_no, data.puzzle_name);
             }
             else
             {
@@ -195,8 +195,7 @@ public class OnlineLobby : MonoBehaviour
         }
         //------
         //مشخصات کاربر
-        string name = PlayerPrefs.GetString("userName");
-        user.text = name;
+        user.text = PlayerPrefs.GetString("userName");
         dailyCup.text = OnlineController._oc.dailyCup.ToString(); 
         totalCup.text = OnlineController._oc.totalCup.ToString(); 
 

@@ -50,17 +50,17 @@ public class OnlineMain : MonoBehaviour
         for (int x = 0; x < cwQty; x++)
             cwData.correctStr_arr[x] = correctStr_arr[x];
 
-        File.WriteAllText(Application.persistentDataPath + "/CWInfo2.dat", JsonUtility.ToJson(cwData));
+        File.WriteAllText(SaveFilePath, JsonUtility.ToJson(cwData));
     }
 
     public void Load()
     {
-        if (System.IO.File.Exists(Application.persistentDataPath + "/CWInfo2.dat"))
+        if (File.Exists(SaveFilePath))
         {
             CWData2 cwData;
             try
             {
-                cwData = JsonUtility.FromJson<CWData2>(System.IO.File.ReadAllText(Application.persistentDataPath + "/CWInfo2.dat"));
+                cwData = JsonUtility.FromJson<CWData2>(File.ReadAllText(SaveFilePath));
             }
             catch (Exception e)
             {
@@ -110,8 +110,7 @@ public class OnlineMain : MonoBehaviour
 
         StartCoroutine("ShowBeginPanel");
         AudioManager._am.Play("GameStart");
-        int coinsInt = (int)GameAssets._ga.coins;
-        coinsTxt.text = coinsInt.ToString();
+        coinsTxt.text = ((int)GameAssets._ga.coins).ToString();
 
         // These shop panels live outside this scene and are looked up by path. Update expects
         // every allPanels entry to be set.

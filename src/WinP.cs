@@ -56,7 +56,7 @@ public class WinP : MonoBehaviour
         progress.text=minus+"  از  "+packLevelQty[packIndex];
         symbol.sprite=symbols[packIndex];
         yield return new WaitForSeconds(4);
-        float fillTarget = (float)minus / (float)packLevelQty[packIndex];
+        float fillTarget = (float)minus / packLevelQty[packIndex];
         float fill = 0;
         while (fill < fillTarget)
         {
