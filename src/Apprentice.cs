@@ -37,11 +37,11 @@
          // This is the heading text only. Its number doesn't match the method name (Level1 shows
          // stage 7), and nothing here ties the two together.
          this.levelTxt.text = "مرحله ۷";
-         // This array and array2 are parallel, so array2[i] is the answer letter for cell
-         // array[i]. Both must have the same length. A shorter array2 throws
+         // cells and answers are parallel, so answers[i] is the answer letter for cell
+         // cells[i]. Both must have the same length. A shorter answers array throws
          // IndexOutOfRangeException in the fill loop, and a longer one leaves its extra letters
          // unused. Each cell must also be within the bounds of active_arr and answerStr_arr.
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              30,
              42,
@@ -55,7 +55,7 @@
          };
          // The letters are listed in ascending cell order, so a word reads from its lowest index
          // up. For example, the tag1 cells 63..66 take ح,و,ل,ه.
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "ج",
              "و",
@@ -68,27 +68,26 @@
              "ک"
          };
          // These are hint cells: their answers are copied into correctStr_arr as if already
-         // solved. Each one must also appear in array, or the copy picks up whatever answerStr_arr
+         // solved. Each one must also appear in cells, or the copy picks up whatever answerStr_arr
          // already held for that cell.
-         List<int> list = new List<int>();
-         list.Add(42);
-         list.Add(65);
-         List<int> source = list;
-         int num = 0;
-         // num follows the position in array2 and advances once per cell, keeping the two arrays
+         List<int> hintCells = new List<int>();
+         hintCells.Add(42);
+         hintCells.Add(65);
+         int index = 0;
+         // index follows the position in answers and advances once per cell, keeping the two arrays
          // in step.
-         foreach (int num2 in array)
+         foreach (int cell in cells)
          {
              // Cells are only ever set, never reset, here. Any cell left active from an earlier
              // stage stays active unless Main clears it.
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
          // This must run after the loop above, because it copies from answerStr_arr.
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          // AddRange appends to the list's current contents. Calling a second stage without
          // clearing the lists first would merge the two stages' words. Cell 66 is also in tag3 and
@@ -167,7 +166,7 @@
          this.mainImg.sprite = Resources.Load<Sprite>("milad-tower");
          this.levelTxt.text = "مرحله ۸";
          // This stage has four words, so tag4_list, op4_list and guide_arr[3] are filled as well.
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              5,
              17,
@@ -192,7 +191,7 @@
              81,
              82
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "ه",
              "و",
@@ -217,23 +216,22 @@
              "د",
              "ک"
          };
-         List<int> list = new List<int>();
-         list.Add(17);
-         list.Add(38);
-         list.Add(52);
-         list.Add(55);
-         list.Add(81);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(17);
+         hintCells.Add(38);
+         hintCells.Add(52);
+         hintCells.Add(55);
+         hintCells.Add(81);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          // This run of 8 cells is shown as two words, 5+3 (guide_arr[0]). Cells 50 and 53 are
          // shared with tag3 and tag4.
@@ -344,7 +342,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("library");
          this.levelTxt.text = "مرحله ۹";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              18,
              30,
@@ -364,7 +362,7 @@
              75,
              87
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "م",
              "ی",
@@ -384,23 +382,22 @@
              "ل",
              "و"
          };
-         List<int> list = new List<int>();
-         list.Add(38);
-         list.Add(40);
-         list.Add(44);
-         list.Add(62);
-         list.Add(87);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(38);
+         hintCells.Add(40);
+         hintCells.Add(44);
+         hintCells.Add(62);
+         hintCells.Add(87);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -497,7 +494,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("traditional-terrace");
          this.levelTxt.text = "مرحله ۱۰";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              29,
              41,
@@ -511,7 +508,7 @@
              76,
              77
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "پ",
              "ن",
@@ -525,21 +522,20 @@
              "ل",
              "ه"
          };
-         List<int> list = new List<int>();
-         list.Add(42);
-         list.Add(53);
-         list.Add(76);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(42);
+         hintCells.Add(53);
+         hintCells.Add(76);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -625,7 +621,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("black-burn-burning-426444");
          this.levelTxt.text = "مرحله ۱۱";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              29,
              30,
@@ -637,7 +633,7 @@
              54,
              55
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "د",
              "و",
@@ -649,20 +645,19 @@
              "ی",
              "ت"
          };
-         List<int> list = new List<int>();
-         list.Add(43);
-         list.Add(52);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(43);
+         hintCells.Add(52);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -728,7 +723,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("clouds-dawn-dramatic-1118873");
          this.levelTxt.text = "مرحله ۱۲";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              19,
              26,
@@ -744,7 +739,7 @@
              56,
              67
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "ج",
              "ا",
@@ -760,21 +755,20 @@
              "ق",
              "ه"
          };
-         List<int> list = new List<int>();
-         list.Add(31);
-         list.Add(51);
-         list.Add(53);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(31);
+         hintCells.Add(51);
+         hintCells.Add(53);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -848,7 +842,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("anger-angry-annoyed-987585");
          this.levelTxt.text = "مرحله ۱۳";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              17,
              29,
@@ -864,7 +858,7 @@
              65,
              77
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "ع",
              "ص",
@@ -880,20 +874,19 @@
              "ن",
              "ی"
          };
-         List<int> list = new List<int>();
-         list.Add(29);
-         list.Add(52);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(29);
+         hintCells.Add(52);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -965,7 +958,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("close-up-clothes-clothesline-1122167");
          this.levelTxt.text = "مرحله ۱۴";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              30,
              40,
@@ -979,7 +972,7 @@
              65,
              66
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "گ",
              "س",
@@ -993,22 +986,21 @@
              "چ",
              "ه"
          };
-         List<int> list = new List<int>();
-         list.Add(41);
-         list.Add(54);
-         list.Add(62);
-         list.Add(64);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(41);
+         hintCells.Add(54);
+         hintCells.Add(62);
+         hintCells.Add(64);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -1080,7 +1072,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("boat-deep-ocean-idyllic-570987");
          this.levelTxt.text = "مرحله ۱۵";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              42,
              45,
@@ -1098,7 +1090,7 @@
              69,
              81
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "م",
              "د",
@@ -1116,21 +1108,20 @@
              "ی",
              "ا"
          };
-         List<int> list = new List<int>();
-         list.Add(52);
-         list.Add(55);
-         list.Add(69);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(52);
+         hintCells.Add(55);
+         hintCells.Add(69);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          // This ten-cell run is shown as two words, 6+4 (guide_arr[0]).
          Main._main.tag1_list.AddRange(new int[]
@@ -1210,7 +1201,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("beach-blue-skies-footprints-946437");
          this.levelTxt.text = "مرحله ۱۶";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              27,
              28,
@@ -1223,7 +1214,7 @@
              65,
              66
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "ر",
              "د",
@@ -1236,20 +1227,19 @@
              "ح",
              "ل"
          };
-         List<int> list = new List<int>();
-         list.Add(29);
-         list.Add(52);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(29);
+         hintCells.Add(52);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -1320,7 +1310,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("golf-310994_1280");
          this.levelTxt.text = "مرحله ۱۷";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              15,
              27,
@@ -1335,7 +1325,7 @@
              55,
              56
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "پ",
              "ر",
@@ -1350,20 +1340,19 @@
              "ل",
              "ف"
          };
-         List<int> list = new List<int>();
-         list.Add(52);
-         list.Add(54);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(52);
+         hintCells.Add(54);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          // This seven-cell run is shown as two words, 3+4 (guide_arr[0]).
          Main._main.tag1_list.AddRange(new int[]
@@ -1438,7 +1427,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("apple-1475977_1280");
          this.levelTxt.text = "مرحله ۱۸";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              28,
              31,
@@ -1453,7 +1442,7 @@
              56,
              57
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "س",
              "س",
@@ -1468,20 +1457,19 @@
              "ر",
              "گ"
          };
-         List<int> list = new List<int>();
-         list.Add(42);
-         list.Add(56);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(42);
+         hintCells.Add(56);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -1566,7 +1554,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("background-image-beautiful-blur-414586");
          this.levelTxt.text = "مرحله ۱۹";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              17,
              29,
@@ -1582,7 +1570,7 @@
              56,
              65
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "ق",
              "ا",
@@ -1598,20 +1586,19 @@
              "ک",
              "ک"
          };
-         List<int> list = new List<int>();
-         list.Add(29);
-         list.Add(54);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(29);
+         hintCells.Add(54);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -1685,7 +1672,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("aircraft-airplane-aviation-1251259");
          this.levelTxt.text = "مرحله ۲۰";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              20,
              26,
@@ -1701,7 +1688,7 @@
              65,
              77
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "ب",
              "ه",
@@ -1717,20 +1704,19 @@
              "ر",
              "ه"
          };
-         List<int> list = new List<int>();
-         list.Add(27);
-         list.Add(65);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(27);
+         hintCells.Add(65);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -1804,7 +1790,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("eggplant-2924511_1280");
          this.levelTxt.text = "مرحله ۲۱";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              31,
              33,
@@ -1823,7 +1809,7 @@
              68,
              79
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "د",
              "چ",
@@ -1842,20 +1828,19 @@
              "ن",
              "ن"
          };
-         List<int> list = new List<int>();
-         list.Add(44);
-         list.Add(64);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(44);
+         hintCells.Add(64);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -1950,7 +1935,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("blur-cars-chain-339814");
          this.levelTxt.text = "مرحله ۲۲";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              31,
              41,
@@ -1966,7 +1951,7 @@
              78,
              79
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "م",
              "ح",
@@ -1982,20 +1967,19 @@
              "ا",
              "ن"
          };
-         List<int> list = new List<int>();
-         list.Add(42);
-         list.Add(77);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(42);
+         hintCells.Add(77);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -2069,7 +2053,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("autumn-colorful-colourful-33109");
          this.levelTxt.text = "مرحله ۲۳";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              40,
              42,
@@ -2082,7 +2066,7 @@
              66,
              76
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "ج",
              "پ",
@@ -2095,20 +2079,19 @@
              "چ",
              "ه"
          };
-         List<int> list = new List<int>();
-         list.Add(53);
-         list.Add(64);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(53);
+         hintCells.Add(64);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -2177,7 +2160,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("child-eye-eyelid-32267");
          this.levelTxt.text = "مرحله ۲۴";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              27,
              39,
@@ -2189,7 +2172,7 @@
              66,
              78
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "چ",
              "ش",
@@ -2203,19 +2186,18 @@
          };
          // This stage has a single hint cell, 53. It is the middle of the five-cell tag1 run and
          // is shared with no other word.
-         List<int> list = new List<int>();
-         list.Add(53);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(53);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
@@ -2281,7 +2263,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("goat");
          this.levelTxt.text = "مرحله ۲۵";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              16,
              17,
@@ -2296,7 +2278,7 @@
              68,
              77
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "ب",
              "ز",
@@ -2311,19 +2293,18 @@
              "ن",
              "ه"
          };
-         List<int> list = new List<int>();
-         list.Add(66);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(66);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          // This two-cell word shares 17 with the vertical tag4, the same as tag2 does at 41 and
          // tag3 at 65.
@@ -2410,7 +2391,7 @@
      {
          this.mainImg.sprite = Resources.Load<Sprite>("bee-2984342");
          this.levelTxt.text = "مرحله ۲۶";
-         int[] array = new int[]
+         int[] cells = new int[]
          {
              29,
              41,
@@ -2424,7 +2405,7 @@
              77,
              78
          };
-         string[] array2 = new string[]
+         string[] answers = new string[]
          {
              "ز",
              "ن",
@@ -2438,20 +2419,19 @@
              "ر",
              "ه"
          };
-         List<int> list = new List<int>();
-         list.Add(54);
-         list.Add(65);
-         List<int> source = list;
-         int num = 0;
-         foreach (int num2 in array)
+         List<int> hintCells = new List<int>();
+         hintCells.Add(54);
+         hintCells.Add(65);
+         int index = 0;
+         foreach (int cell in cells)
          {
-             Main._main.active_arr[num2] = 1;
-             Main._main.answerStr_arr[num2] = array2[num];
-             num++;
+             Main._main.active_arr[cell] = 1;
+             Main._main.answerStr_arr[cell] = answers[index];
+             index++;
          }
-         foreach (int num2 in source)
+         foreach (int cell in hintCells)
          {
-             Main._main.correctStr_arr[num2] = Main._main.answerStr_arr[num2];
+             Main._main.correctStr_arr[cell] = Main._main.answerStr_arr[cell];
          }
          Main._main.tag1_list.AddRange(new int[]
          {
