@@ -39,7 +39,7 @@ public class Karamooz : MonoBehaviour
         // active_arr[i]. Both arrays must have the same length and the same order. If this one is
         // shorter, the loop throws IndexOutOfRangeException. If it is longer, the extra letters
         // are silently ignored.
-        string[] correctStr_arr = { "ر", "ح", "ص", "ا", "ر", "ک", "ت", "ت", "ن", "ی", "س", "و", "ر", "پ" };
+        string[] answers = { "ر", "ح", "ص", "ا", "ر", "ک", "ت", "ت", "ن", "ی", "س", "و", "ر", "پ" };
         // Hint cells, whose letters are revealed at the start. Each one must also appear in
         // active_arr, because its letter is copied from answerStr_arr. A cell missing from
         // active_arr would copy whatever that slot already held.
@@ -51,7 +51,7 @@ public class Karamooz : MonoBehaviour
             // keep whatever value they already had, because this method never resets any of the
             // arrays.
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         // This loop must run after the fill loop above, because it reads the letters that loop has
@@ -89,7 +89,7 @@ public class Karamooz : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("architecture-buildings-city-739407");
         levelTxt.text = "مرحله ۲۸";
         int[] active_arr = { 27, 39, 50, 51, 52, 53, 54, 55, 56, 63, 65, 75, 77 };
-        string[] correctStr_arr = { "پ", "ا", "ب", "ر", "ج", "ا", "ی", "ف", "ل", "ی", "ب", "س", "ر" };
+        string[] answers = { "پ", "ا", "ب", "ر", "ج", "ا", "ی", "ف", "ل", "ی", "ب", "س", "ر" };
         // Two hint cells: 39 lies on the vertical word tag2 and 55 lies on the horizontal word
         // tag1.
         List<int> correctButton_list = new List<int> { 39, 55 };
@@ -97,7 +97,7 @@ public class Karamooz : MonoBehaviour
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -124,14 +124,14 @@ public class Karamooz : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("spring-bed");
         levelTxt.text = "مرحله ۲۹";
         int[] active_arr = { 27, 30, 38, 39, 40, 41, 42, 51, 54, 63, 75, 76, 77 };
-        string[] correctStr_arr = { "پ", "ف","گ","ر","م","ک","ن", "ی", "ر", "د", "ن", "ا", "ف" };
+        string[] answers = { "پ", "ف","گ","ر","م","ک","ن", "ی", "ر", "د", "ن", "ا", "ف" };
         // Cell 40 sits on the tag1 row, and cell 76 is the middle cell of the tag2 row 75 to 77.
         List<int> correctButton_list = new List<int> { 40, 76 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -158,15 +158,15 @@ public class Karamooz : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("address-adult-african-1061576");
         levelTxt.text = "مرحله ۳۰";
-        // Sixteen cells, so correctStr_arr below must also hold sixteen letters.
+        // Sixteen cells, so answers below must also hold sixteen letters.
         int[] active_arr = { 16, 19, 27, 28, 29, 30, 31, 32, 40, 43, 50, 51, 52, 53, 55, 64 };
-        string[] correctStr_arr = { "ن", "ک","خ","و", "د", "ک", "ا", "ر", "ش", "غ", "د", "ف", "ت", "ر", "ذ", "ن" };
+        string[] answers = { "ن", "ک","خ","و", "د", "ک", "ا", "ر", "ش", "غ", "د", "ف", "ت", "ر", "ذ", "ن" };
         List<int> correctButton_list = new List<int> { 30, 40 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -192,13 +192,13 @@ public class Karamooz : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("blurred-background-bokeh-close-up-1330029");
         levelTxt.text = "مرحله ۳۱";
         int[] active_arr = { 28, 39, 40, 41, 52, 56, 63, 64, 65, 66, 67, 68};
-        string[] correctStr_arr = { "ن", "ل", "ا", "ک", "خ", "پ", "ا", "ن", "گ", "ش", "ت", "ر" };
+        string[] answers = { "ن", "ل", "ا", "ک", "خ", "پ", "ا", "ن", "گ", "ش", "ت", "ر" };
         List<int> correctButton_list = new List<int> { 52,66 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -225,14 +225,14 @@ public class Karamooz : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("fish-33712");
         levelTxt.text = "مرحله ۳۲";
         int[] active_arr = { 27,28,29,30,40,50,52,62,63,64,65};
-        string[] correctStr_arr = {  "ح", "ب","ا","ب", "ا",  "د", "ل","م","ا","ه","ی"  };
+        string[] answers = {  "ح", "ب","ا","ب", "ا",  "د", "ل","م","ا","ه","ی"  };
         // Only one hint cell in this level.
         List<int> correctButton_list = new List<int> {52 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -262,13 +262,13 @@ public class Karamooz : MonoBehaviour
         // Cells 26 to 28 form the short tag1 row. Cell 55 is shared by the tag2 row and the tag4
         // column.
         int[] active_arr = { 16,26,27,28, 40,50,51,52,53,54,55,56, 67,79};
-        string[] correctStr_arr = { "ک","ق","ف","ل","ی","ص","ن","د","و","ق","چ","ه","و","ب"};
+        string[] answers = { "ک","ق","ف","ل","ی","ص","ن","د","و","ق","چ","ه","و","ب"};
         List<int> correctButton_list = new List<int> { 40,54 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -293,14 +293,14 @@ public class Karamooz : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("dog-647528");
         levelTxt.text = "مرحله ۳۴";
         int[] active_arr = { 28, 30, 39, 40, 41, 42, 52, 54, 66, 75, 76, 77, 78};
-        string[] correctStr_arr = { "گ", "س", "د", "ر", "خ", "ت", "گ", "ا", "ر", "ز", "و", "ز", "ه" };
+        string[] answers = { "گ", "س", "د", "ر", "خ", "ت", "گ", "ا", "ر", "ز", "و", "ز", "ه" };
         // The only hint, 66, lies inside the tag4 column.
         List<int> correctButton_list = new List<int> { 66 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -327,13 +327,13 @@ public class Karamooz : MonoBehaviour
         levelTxt.text = "مرحله ۳۵";
         // Cell 64 ends the tag2 row and also ends the tag4 column, so both words share its letter.
         int[] active_arr = {28, 37, 40, 49, 52, 53, 54, 55, 56, 61, 62, 63, 64 };
-        string[] correctStr_arr = { "گ", "س", "و", "ی", "ش", "م", "ا", "ر", "ه", "م", "ش", "ک", "ی" };
+        string[] answers = { "گ", "س", "و", "ی", "ش", "م", "ا", "ر", "ه", "م", "ش", "ک", "ی" };
         List<int> correctButton_list = new List<int> { 54,62 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -360,13 +360,13 @@ public class Karamooz : MonoBehaviour
         // Cell 89 is at row 7, column 5 (89 / 12 = 7, 89 % 12 = 5). It ends the tag3 column that
         // starts at 53.
         int[] active_arr = { 19, 27, 31, 39, 43, 50, 51, 52, 53, 54, 55, 56, 63, 65, 77, 89 };
-        string[] correctStr_arr = { "د", "غ", "ر", "ر", "ی", "م", "و", "ج", "س", "و", "ا", "ر", "ب", "ا","ح","ل" };
+        string[] answers = { "د", "غ", "ر", "ر", "ی", "م", "و", "ج", "س", "و", "ا", "ر", "ب", "ا","ح","ل" };
         List<int> correctButton_list = new List<int> { 43,52 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -394,13 +394,13 @@ public class Karamooz : MonoBehaviour
         // Eighteen cells, the largest grid in this file. The row 38 to 45 is crossed by three
         // columns.
         int[] active_arr = { 17,20, 27, 29, 32, 38, 39, 40, 41, 42, 43, 44, 45, 51, 53, 63, 75, 87};
-        string[] correctStr_arr = { "ک", "ا", "خ", "و", "ب", "م", "و", "ج", "س", "و", "ا", "ر" , "ی" , "ر" ,"ه", "ش" , "ی" , "د" };
+        string[] answers = { "ک", "ا", "خ", "و", "ب", "م", "و", "ج", "س", "و", "ا", "ر" , "ی" , "ر" ,"ه", "ش" , "ی" , "د" };
         List<int> correctButton_list = new List<int> { 29,43 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -427,13 +427,13 @@ public class Karamooz : MonoBehaviour
         levelTxt.text = "مرحله ۳۸";
         // Cell 65 sits where the tag1 row and the tag2 column cross.
         int[] active_arr = {20 , 32 , 41 , 44 , 53 , 56 , 62 , 63 , 64 , 65 , 66 , 67 , 68 , 78  , 80 };
-        string[] correctStr_arr = { "خ", "و", "د", "ر", "س", "ش" , "س" , "ا" , "ع" , "ت" , "ش" , "ن" , "ی" , "ن" , "د"  };
+        string[] answers = { "خ", "و", "د", "ر", "س", "ش" , "س" , "ا" , "ع" , "ت" , "ش" , "ن" , "ی" , "ن" , "د"  };
         List<int> correctButton_list = new List<int> { 44,63 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -461,14 +461,14 @@ public class Karamooz : MonoBehaviour
         // The trailing comma in this initializer is legal C# and adds no element, so there are 12
         // cells.
         int[] active_arr = { 40,42,52,54,55,56,62,63,64,65,66,76,  };
-        string[] correctStr_arr = {  "ح", "م","ص","ا" ,"ب" ,"ر" , "س" , "ت" , "ا" , "ر" , "ه" , "ر" };
+        string[] answers = {  "ح", "م","ص","ا" ,"ب" ,"ر" , "س" , "ت" , "ا" , "ر" , "ه" , "ر" };
         // Only one hint cell in this level.
         List<int> correctButton_list = new List<int> { 63 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -495,13 +495,13 @@ public class Karamooz : MonoBehaviour
         levelTxt.text = "مرحله ۴۰";
         // Ten cells, the smallest grid here. Only one hint cell, 65, is revealed.
         int[] active_arr = { 27, 30 , 39 , 42 ,51 , 52 , 53,54,65,77};
-        string[] correctStr_arr = { "ع", "ف" , "ا" , "ی" ,"ج" , "ن" , "گ" , "ل" , "و" , "ش" };
+        string[] answers = { "ع", "ف" , "ا" , "ی" ,"ج" , "ن" , "گ" , "ل" , "و" , "ش" };
         List<int> correctButton_list = new List<int> {65 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -528,13 +528,13 @@ public class Karamooz : MonoBehaviour
         levelTxt.text = "مرحله ۴۱";
         // The row 39 to 45 is two words. Cells 39 and 43 start the columns tag3 and tag4.
         int[] active_arr = { 31,39,40,41,42,43,44,45,49,50,51,55,63,67,75 };
-        string[] correctStr_arr = {"م" , "ج" , "و" , "ش" , "ک" , "ا" , "ر" , "ی" , "ن" , "و" , "ر" , "س" , "ق" , "ک" , "ه"};
+        string[] answers = {"م" , "ج" , "و" , "ش" , "ک" , "ا" , "ر" , "ی" , "ن" , "و" , "ر" , "س" , "ق" , "ک" , "ه"};
         List<int> correctButton_list = new List<int> { 41,63 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -560,13 +560,13 @@ public class Karamooz : MonoBehaviour
         levelTxt.text = "مرحله ۴۲";
         // The trailing comma adds no element, so there are 16 cells to match the 16 letters below.
         int[] active_arr = {16,27,28,29,30,40,43,50,51,52,53,54,55,64,67,79,  };
-        string[] correctStr_arr = { "ع" ,"ن" , "ق" , "ش" , "ه", "ر"  , "س" , "ق" , "ط" , "ب" , "ن" , "م"  , "ا" , "ه" , "ی" , "ه" };
+        string[] answers = { "ع" ,"ن" , "ق" , "ش" , "ه", "ر"  , "س" , "ق" , "ط" , "ب" , "ن" , "م"  , "ا" , "ه" , "ی" , "ه" };
         List<int> correctButton_list = new List<int> { 29,67 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -592,13 +592,13 @@ public class Karamooz : MonoBehaviour
         levelTxt.text = "مرحله ۴۳";
         // Cells 14 to 19 form the top row. Two columns hang from it, at 14 and at 16.
         int[] active_arr = { 14,15,16,17,18,19,26,28,38,40,50,52,53,54,55,56,62,64,76 };
-        string[] correctStr_arr = { "ن" , "ا" , "ن" , "ت" , "س" , "ت" , "ی" , "ع" , "م" , "ل" , "ر" , "ب" , "ش" , "ق" , "ا" , "ب" , "و" , "ک" , "ی"};
+        string[] answers = { "ن" , "ا" , "ن" , "ت" , "س" , "ت" , "ی" , "ع" , "م" , "ل" , "ر" , "ب" , "ش" , "ق" , "ا" , "ب" , "و" , "ک" , "ی"};
         List<int> correctButton_list = new List<int> { 18,54 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -628,13 +628,13 @@ public class Karamooz : MonoBehaviour
         // Cell 57 is used only by the tag2 row. Cell 53 ends the tag3 column and starts the tag2
         // row.
         int[] active_arr = { 26 , 27 , 28 , 29 , 41 , 44 , 53 , 54 , 55 , 56 , 57 , 58 , 68 , 80};
-        string[] correctStr_arr = {"ع" , "ک" , "ا" , "س" , "ب" , "غ" , "د" , "و" , "چ" , "ر" , "خ" , "ه" , "و" , "ب" };
+        string[] answers = {"ع" , "ک" , "ا" , "س" , "ب" , "غ" , "د" , "و" , "چ" , "ر" , "خ" , "ه" , "و" , "ب" };
         List<int> correctButton_list = new List<int> { 28 , 55 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -660,13 +660,13 @@ public class Karamooz : MonoBehaviour
         levelTxt.text = "مرحله ۴۵";
         // A nine-cell row from 38 to 46, the longest single word in this file.
         int[] active_arr = { 29 , 38 , 39 , 40 , 41 , 42 , 43 , 44 , 45 , 46 , 53 , 55 , 65 , 67 , 77 };
-        string[] correctStr_arr = {  "د" , "ر" , "ن" , "گ" , "ی" , "ن" ,"ک" , "م" , "ا" , "ن" , "و" , "ی" , "ا" , "ف" , "ر"};
+        string[] answers = {  "د" , "ر" , "ن" , "گ" , "ی" , "ن" ,"ک" , "م" , "ا" , "ن" , "و" , "ی" , "ا" , "ف" , "ر"};
         List<int> correctButton_list = new List<int> { 40 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -692,13 +692,13 @@ public class Karamooz : MonoBehaviour
         // Cell 30 ends the tag1 row and starts the tag4 column. Cell 54 is shared between the tag2
         // row and the tag4 column.
         int[] active_arr = { 14 , 18 , 25 , 26 , 27 , 28 , 29 , 30 , 38 , 42 , 53 , 54 , 55 , 56 , 57 , 66 };
-        string[] correctStr_arr = { "ل" , "س" , "ل" , "ا" , "ک" , "پ" , "ش" , "ت" , "ک" , "ا" , "خ" , "ر" , "چ" , "ن" , "گ" , "ه" };
+        string[] answers = { "ل" , "س" , "ل" , "ا" , "ک" , "پ" , "ش" , "ت" , "ک" , "ا" , "خ" , "ر" , "چ" , "ن" , "گ" , "ه" };
         List<int> correctButton_list = new List<int> {  55  };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -725,13 +725,13 @@ public class Karamooz : MonoBehaviour
         // The tag2 word is only two cells, 53 and 54. Cell 53 is also the fourth cell of the tag3
         // column.
         int[] active_arr = { 17 , 19 , 26 , 27 , 28 , 29 , 30 , 31 , 32 , 41 , 43 , 53 , 54 , 65 };
-        string[] correctStr_arr = { "ق" , "ب" , "ک" , "و" , "ه" , "ن" , "و" , "ر" , "د" , "د" , "ف" , "ی" , "خ" , "ل" };
+        string[] answers = { "ق" , "ب" , "ک" , "و" , "ه" , "ن" , "و" , "ر" , "د" , "د" , "ف" , "ی" , "خ" , "ل" };
         List<int> correctButton_list = new List<int> { 27 , 65 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)
@@ -757,14 +757,14 @@ public class Karamooz : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("angel-art-black-and-white-208001");
         levelTxt.text = "مرحله ۴۸";
         int[] active_arr = { 19 , 31 , 39 , 40 , 41 , 43 , 52 , 55 , 63 , 64 , 65 , 66 , 67 , 79  };
-        string[] correctStr_arr = { "پ" , "ی" , "ب" , "ا" , "ل" , "ر" , "ب" , "ا" , "ف" , "ر" , "ش" , "ت" , "ه" , "ن"  };
+        string[] answers = { "پ" , "ی" , "ب" , "ا" , "ل" , "ر" , "ب" , "ا" , "ف" , "ر" , "ش" , "ت" , "ه" , "ن"  };
         // Hint 19 opens the tag4 column, which starts above the rows. Hint 65 is on the tag2 row.
         List<int> correctButton_list = new List<int> { 19 , 65 };
         int myCounter = 0;
         foreach (int l in active_arr)
         {
             Main._main.active_arr[l] = 1;
-            Main._main.answerStr_arr[l] = correctStr_arr[myCounter];
+            Main._main.answerStr_arr[l] = answers[myCounter];
             myCounter++;
         }
         foreach (int m in correctButton_list)

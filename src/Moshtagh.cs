@@ -39,30 +39,30 @@ public class Moshtagh : MonoBehaviour
         // a vertical word differ by 12. In the tag3 word of this level, 18, 30, 42 and 54 lie in
         // one column.
         int[] active_cells = { 18, 22, 26, 27, 28, 29, 30, 34, 42, 46, 51, 52, 53, 54, 55, 56, 57, 58 };
-        // correctStr is paired with active_cells by position, so both need the same length and the
+        // answers is paired with active_cells by position, so both need the same length and the
         // same order. Here cell 18 gets the first letter and cell 58 the eighteenth. A shorter
-        // correctStr throws in the fill loop, and extra letters are ignored.
-        string[] correctStr = { "د", "ک", "م","ت", "ر", "س", "ک", "ل", "م",
+        // answers throws in the fill loop, and extra letters are ignored.
+        string[] answers = { "د", "ک", "م","ت", "ر", "س", "ک", "ل", "م",
             "ا", "و", "ص", "ل", "ه", "پ", "ی", "ن", "ه" };
 
         // The cells listed here are revealed at the start. Each must also be in active_cells, or
         // it copies whatever answerStr_arr already held for that cell.
-        List<int> row1 = new List<int>{ 55};
+        List<int> hintCells = new List<int>{ 55};
 
-        // counter walks correctStr in step with the foreach over active_cells.
+        // counter walks answers in step with the foreach over active_cells.
         int counter = 0;
         foreach (int num in active_cells)
         {
             // A 1 marks the cell as part of the grid. Nothing here resets cells marked by an
             // earlier call, so clearing between levels has to happen before this method runs.
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
         // This loop must run after the fill loop, because it copies from answerStr_arr. Run
         // earlier, it would reveal an empty or stale letter.
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             // Writing into correctStr_arr shows the cell as already solved. The other active cells
             // stay for the player to fill.
@@ -103,21 +103,21 @@ public class Moshtagh : MonoBehaviour
 
         // Sixteen cells pair with the sixteen letters below.
         int[] active_cells = { 16, 19, 28, 31, 39, 40, 41, 42, 43, 52, 55, 65, 66, 67, 79, 91 };
-        string[] correctStr = { "ز", "م", "م", "ا", "س", "ی", "ا", "ر", "ه", "ن", "و", "ف", "ض", "ا", "ر", "ه"};
+        string[] answers = { "ز", "م", "م", "ا", "س", "ی", "ا", "ر", "ه", "ن", "و", "ف", "ض", "ا", "ر", "ه"};
         
         // Cell 55 is the second cell of the vertical tag4 word, and its letter is shown from the
         // start.
-        List<int> row1 = new List<int> { 55 };
+        List<int> hintCells = new List<int> { 55 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -150,25 +150,25 @@ public class Moshtagh : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("cup-drink-hand-889091");
         levelTxt.text = "مرحله ۷۱";
 
-        // Seventeen cells pair with the seventeen letters of correctStr.
+        // Seventeen cells pair with the seventeen letters of answers.
         int[] active_cells = { 21, 28, 33, 40, 41, 42, 43, 44, 45, 50, 51, 52, 54, 64, 66, 76, 78 };
-        string[] correctStr = {
+        string[] answers = {
             "چ", "ق", "ا", "ن", "ع", "ل", "ب", "ک", "ی", "ق",
             "ن", "د", "ی", "ا", "م", "ن", "و"
         };
         
         // Cell 43 lies in the horizontal tag1 word only.
-        List<int> row1 = new List<int> { 43 };
+        List<int> hintCells = new List<int> { 43 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -208,22 +208,22 @@ public class Moshtagh : MonoBehaviour
         // of 12.
         int[] active_cells = { 6, 17, 18, 19, 20, 30, 39, 42, 43, 44, 45, 50, 51, 52, 53, 54, 63, 75, 87 };
 
-        string[] correctStr = {
+        string[] answers = {
             "پ", "غ", "ر", "و", "ب", "ن", "ک", "د", "ر", "خ", "ت", "ز", "ر", "ا", "ف", "ه", "گ", "د", "ن"
         };
         
         // Cell 53 is shared with the tag3 row only.
-        List<int> row1 = new List<int> {53 };
+        List<int> hintCells = new List<int> {53 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -257,20 +257,20 @@ public class Moshtagh : MonoBehaviour
 
         // Eighteen cells pair with eighteen letters.
         int[] active_cells = { 19, 30, 31, 32, 40, 43, 52, 55, 64, 65, 66, 67, 68, 76, 86, 87, 88, 89 };
-        string[] correctStr = { "د", "ح", "و", "ض", "پ", "د", "ر", "ک", "ن", "ق", "ا", "ش", "ی", "د", "م", "ا", "ه", "ی" };
+        string[] answers = { "د", "ح", "و", "ض", "پ", "د", "ر", "ک", "ن", "ق", "ا", "ش", "ی", "د", "م", "ا", "ه", "ی" };
 
         // Cell 65 sits in the tag2 row, under cell 55 of the tag5 column.
-        List<int> row1 = new List<int> { 65 };
+        List<int> hintCells = new List<int> { 65 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -307,20 +307,20 @@ public class Moshtagh : MonoBehaviour
         // Seventeen cells pair with seventeen letters.
         int[] active_cells = { 19, 20, 21, 29, 31, 38, 39, 40, 41, 42, 43, 44, 53, 55, 65, 76, 77 };
 
-        string[] correctStr = { "ش", "م", "ع", "س", "ع", "ک", "ی", "ک", "ت", "و", "ل", "د", "ا", "ه", "ر", "س", "ه" };
+        string[] answers = { "ش", "م", "ع", "س", "ع", "ک", "ی", "ک", "ت", "و", "ل", "د", "ا", "ه", "ر", "س", "ه" };
 
         // Cell 42 is inside the seven-cell tag2 row.
-        List<int> row1 = new List<int> { 42 };
+        List<int> hintCells = new List<int> { 42 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -356,29 +356,29 @@ public class Moshtagh : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("chef-1417239_1280");
         levelTxt.text = "مرحله ۷۵";
 
-        // Twenty-eight cells pair with twenty-eight letters in correctStr. The cell list continues
+        // Twenty-eight cells pair with twenty-eight letters in answers. The cell list continues
         // onto a second line.
         int[] active_cells = { 12, 13, 14, 15, 26,
             38, 47, 50, 53, 54, 55, 56, 59, 62, 66, 71, 74, 75, 76, 77, 78, 79, 80, 81, 82, 83, 90, 95
         };
 
-        string[] correctStr = {
+        string[] answers = {
             "آ", "ش", "پ", "ز", "ی", "ش", "ل", "ب", "د", "ک", "م", "ه", "ب", "ن", "ل", "خ", "د", "س", "ت", "م", "ا", "ل",
             "گ", "ر", "د", "ن", "ه", "د"
         };
 
         // Cell 80 lies in the ten-cell tag3 row.
-        List<int> row1 = new List<int> { 80 };
+        List<int> hintCells = new List<int> { 80 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -420,20 +420,20 @@ public class Moshtagh : MonoBehaviour
         // Fifteen cells pair with fifteen letters.
         int[] active_cells = { 14, 18, 26, 30, 38, 39, 40, 41, 42, 43, 50, 54, 62, 65, 66 };
 
-        string[] correctStr = { "س", "ب", "ت", "س", "ا", "ن", "گ", "ش", "ت", "ر", "ر", "ن", "ه", "ن", "ی"};
+        string[] answers = { "س", "ب", "ت", "س", "ا", "ن", "گ", "ش", "ت", "ر", "ر", "ن", "ه", "ن", "ی"};
         
         // Cell 40 lies in the tag1 row.
-        List<int> row1 = new List<int> { 40 };
+        List<int> hintCells = new List<int> { 40 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -468,23 +468,23 @@ public class Moshtagh : MonoBehaviour
             84, 85, 86, 87, 88
         };
 
-        string[] correctStr = {
+        string[] answers = {
             "ا", "س", "ت", "م", "غ", "ز", "خ", "ه", "س", "ت", "و", "ن", "ف", "ق", "ر", "ا", "ت", "ا", "ه", "د", "ن",
             "د", "ا", "ن"
         };
         
         // Cell 67 lies in the nine-cell tag2 row.
-        List<int> row1 = new List<int> { 67 };
+        List<int> hintCells = new List<int> { 67 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -521,20 +521,20 @@ public class Moshtagh : MonoBehaviour
         // Seventeen cells pair with seventeen letters.
         int[] active_cells = { 27, 38, 39, 40, 41, 42, 43, 51, 55, 56, 57, 64, 65, 66, 67, 79, 91 };
 
-        string[] correctStr = { "م", "ک", "ا", "ک", "ت", "و", "س", "ه", "ت", "ی", "غ", "ص", "ح", "ر", "ا", "ر", "ه" };
+        string[] answers = { "م", "ک", "ا", "ک", "ت", "و", "س", "ه", "ت", "ی", "غ", "ص", "ح", "ر", "ا", "ر", "ه" };
         
         // Cell 40 lies in the tag1 row.
-        List<int> row1 = new List<int> { 40 };
+        List<int> hintCells = new List<int> { 40 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -570,20 +570,20 @@ public class Moshtagh : MonoBehaviour
         // Seventeen cells pair with seventeen letters.
         int[] active_cells = { 16, 28, 39, 40, 51, 61, 62, 63, 64, 65, 66, 67, 68, 69, 70, 77, 89 };
 
-        string[] correctStr = { "ز", "ی", "ش", "ن", "ت", "ا", "ه", "ر", "ا", "م", "ث", "ل", "ا", "ث", "ه", "ص", "ر" };
+        string[] answers = { "ز", "ی", "ش", "ن", "ت", "ا", "ه", "ر", "ا", "م", "ث", "ل", "ا", "ث", "ه", "ص", "ر" };
 
         // Cell 67 lies in the ten-cell tag2 row.
-        List<int> row1 = new List<int> { 67 };
+        List<int> hintCells = new List<int> { 67 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -621,23 +621,23 @@ public class Moshtagh : MonoBehaviour
             89, 101
         };
 
-        string[] correctStr = {
+        string[] answers = {
             "ا", "ف", "و", "ل", "ک", "س", "ب", "چ", "ا", "م", "ب", "ا", "ر", "ب", "ن", "د", "ب", "ا", "ن", "ا", "ر", "ن",
             "ج", "ی", "ز", "ی"
         };
 
         // Cell 16 lies in the tag1 row.
-        List<int> row1 = new List<int> { 16 };
+        List<int> hintCells = new List<int> { 16 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -673,20 +673,20 @@ public class Moshtagh : MonoBehaviour
         // Fifteen cells pair with fifteen letters.
         int[] active_cells = { 30, 39, 42, 51, 53, 54, 55, 56, 63, 66, 74, 75, 76, 77, 78 };
 
-        string[] correctStr = { "س", "خ", "ت", "م", "ق", "ا", "ل", "ب", "ی", "ر", "و", "ر", "د", "ن", "ه" };
+        string[] answers = { "س", "خ", "ت", "م", "ق", "ا", "ل", "ب", "ی", "ر", "و", "ر", "د", "ن", "ه" };
 
         // Cell 51 lies in the tag3 column only.
-        List<int> row1 = new List<int> { 51 };
+        List<int> hintCells = new List<int> { 51 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -716,20 +716,20 @@ public class Moshtagh : MonoBehaviour
         // Fourteen cells pair with fourteen letters.
         int[] active_cells = { 30, 42, 54, 55, 56, 57, 58, 62, 63, 64, 65, 66, 75, 87 };
 
-        string[] correctStr = { "ش", "ی", "ش", "و", "ف", "ا", "ژ", "پ", "ن", "ج", "ر", "ه", "و", "ر" };
+        string[] answers = { "ش", "ی", "ش", "و", "ف", "ا", "ژ", "پ", "ن", "ج", "ر", "ه", "و", "ر" };
 
         // Cell 64 lies in the tag2 row.
-        List<int> row1 = new List<int> { 64 };
+        List<int> hintCells = new List<int> { 64 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -764,22 +764,22 @@ public class Moshtagh : MonoBehaviour
             98
         };
 
-        string[] correctStr = { "ر", "ا", "ن", "ش", "پ", "گ", "ا", "س", "س", "ی", "م", "خ", "ا", "ر", "د", "ا", "ر", "ن",
+        string[] answers = { "ر", "ا", "ن", "ش", "پ", "گ", "ا", "س", "س", "ی", "م", "خ", "ا", "ر", "د", "ا", "ر", "ن",
             "ه", "ک", "م", "ا", "ن"
         };
 
         // Cell 50 lies in the tag2 column only.
-        List<int> row1 = new List<int> { 50 };
+        List<int> hintCells = new List<int> { 50 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -817,23 +817,23 @@ public class Moshtagh : MonoBehaviour
             62, 63, 64, 65, 66, 76, 88
         };
 
-        string[] correctStr = {
+        string[] answers = {
             "ا", "ن", "گ", "ش", "ت", "ه", "چ", "ر", "خ", "و", "ف", "ل", "ک", "ب", "ج", "م", "و", "ب", "ا", "ی", "ل", "ز",
             "ی"
         };
         
         // Cell 41 lies in the tag2 row.
-        List<int> row1 = new List<int> { 41 };
+        List<int> hintCells = new List<int> { 41 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -870,23 +870,23 @@ public class Moshtagh : MonoBehaviour
             63, 65, 67, 75, 79, 86, 87, 88, 89, 91, 99, 103
         };
 
-        string[] correctStr = {
+        string[] answers = {
             "ش", "ک", "س", "ت", "ه", "ف", "ت", "ی", "خ", "ن", "د", "ا", "ن", "م", "ه", "ی", "م", "م", "ز", "ر", "د",
             "ه", "ر", "غ", "و"
         };
         
         // Cell 63 lies in the tag4 column only.
-        List<int> row1 = new List<int> { 63 };
+        List<int> hintCells = new List<int> { 63 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -926,23 +926,23 @@ public class Moshtagh : MonoBehaviour
             85, 86, 87, 88, 89, 90, 91, 92, 93, 94, 97
         };
 
-        string[] correctStr = {
+        string[] answers = {
             "ص", "ح", "ب", "پ", "ت", "ر", "ک", "ی", "ف", "ن", "ر", "د", "ه", "ر", "د", "د", "و", "چ", "ر",
             "خ", "ه", "س", "و", "ا", "ر", "ن"
         };
         
         // Cell 87 lies in the ten-cell tag3 row.
-        List<int> row1 = new List<int> { 87 };
+        List<int> hintCells = new List<int> { 87 };
 
         int counter = 0;
         foreach (int num in active_cells)
         {
             Main._main.active_arr[num] = 1;
-            Main._main.answerStr_arr[num] = correctStr[counter];
+            Main._main.answerStr_arr[num] = answers[counter];
             counter += 1;
         }
         
-        foreach (int i in row1)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }

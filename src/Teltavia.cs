@@ -36,13 +36,13 @@ public class Teltavia: MonoBehaviour {
 
 		// g_c walks inputStr_arr in step with the foreach over indexArr, so the order of indexArr
 		// decides which letter lands in which cell.
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			// A 1 marks the cell as part of the puzzle. Cells shared by two words, such as 42
 			// here, are listed only once, so each crossing holds a single letter.
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 			
 		// This loop must run after the one above, because it copies from answerStr_arr, which is
@@ -92,11 +92,11 @@ public class Teltavia: MonoBehaviour {
 			"س", "ا", "ح", "ل"};
 		List<int> correctIndexList = new List<int>(){39};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -140,11 +140,11 @@ public class Teltavia: MonoBehaviour {
 		string[] inputStr_arr = new string[]{"ب", "ش", "ر", "گ", "ل","ب","ر","گ","ل", "ن", "م"};
 		List<int> correctIndexList = new List<int>(){41};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -182,11 +182,11 @@ public class Teltavia: MonoBehaviour {
 											  "ق", "ه", "و", "ه", "ا", "ی", "ن"};
 		List<int> correctIndexList = new List<int>(){66};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -226,11 +226,11 @@ public class Teltavia: MonoBehaviour {
 			"ق", "ل"};
 		List<int> correctIndexList = new List<int>(){28};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -273,11 +273,11 @@ public class Teltavia: MonoBehaviour {
 											"ی"};
 		List<int> correctIndexList = new List<int>(){65};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -316,11 +316,11 @@ public class Teltavia: MonoBehaviour {
 			"ق", "ا", "ص", "د", "ک"};
 		List<int> correctIndexList = new List<int>(){40};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -357,11 +357,11 @@ public class Teltavia: MonoBehaviour {
 			"د", "ز"};
 		List<int> correctIndexList = new List<int>(){52};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -402,11 +402,11 @@ public class Teltavia: MonoBehaviour {
 			};
 		List<int> correctIndexList = new List<int>(){41};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -454,11 +454,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){41};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -515,11 +515,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){81};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -566,11 +566,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){65};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -617,11 +617,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){63};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -669,11 +669,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){54};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -723,11 +723,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){75};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -784,11 +784,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){31};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -839,11 +839,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){51};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -895,11 +895,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){15};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -950,11 +950,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){42};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){
@@ -1001,11 +1001,11 @@ public class Teltavia: MonoBehaviour {
 		};
 		List<int> correctIndexList = new List<int>(){39};
 
-		int g_c = 0;
+		int index = 0;
 		foreach (int i in indexArr){
 			Main._main.active_arr [i] = 1;
-			Main._main.answerStr_arr [i] = inputStr_arr [g_c];
-			g_c++;
+			Main._main.answerStr_arr [i] = inputStr_arr [index];
+			index++;
 		}
 
 		foreach (int i in correctIndexList){

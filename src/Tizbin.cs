@@ -56,7 +56,7 @@ public class Tizbin : MonoBehaviour
         string[] active_str = new string[] { "آ", "ف", "ل", "ز", "ج", "ب", "ت", "ه", "ن", "ر", "خ", "ی", "ا", "ب", "ا",
                                         "ن", "ی", "ز", "س", "ل", "ر", "ه", "ک", "ه", "آ", "ل", "ه", "ت", "ن" };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         // Marks each cell as part of the grid and stores its answer letter. Every index must fit
         // inside active_arr and answerStr_arr.
         foreach (var item in active_nums)
@@ -64,8 +64,8 @@ public class Tizbin : MonoBehaviour
             // A 1 marks the cell as active. Cells not listed keep whatever value the array already
             // had.
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -126,12 +126,12 @@ public class Tizbin : MonoBehaviour
         string[] active_str = new string[] { "ص", "ج", "ز", "ن", "ج", "ی", "ر", "پ", "ع", "ث", "ل", "ا", "م", "پ", "ت",
                                         "ق", "د", "ک", "ن", "ی", "ر", "و", "گ", "ا", "ه", "ل", "د", "ن", "ک", "ش" };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -180,12 +180,12 @@ public class Tizbin : MonoBehaviour
         string[] active_str = new string[] { "آ", "ک", "ق", "ب", "ر", "س", "ت", "ا", "ن", "ا", "ج", "م", "م", "س", "ن",
                                         "گ", "ق", "ب", "ر", "ی", "ا", "ا", "ح", "ه", "ه", "ص", "ل", "ی", "ب" };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -234,12 +234,12 @@ public class Tizbin : MonoBehaviour
         string[] active_str = new string[] { "ق", "ا", "ل", "ت", "ب", "ا", "ر", "ک", "د", "ا", "ش", "ق", "و", "ر", "ب", "ا",
                                         "غ", "ه", "ر", "د", "ب", "م", "س", "ل", "و", "ز", "ی", "ز", "ت", "و", "ی", "ن" };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -291,12 +291,12 @@ public class Tizbin : MonoBehaviour
         string[] active_str = new string[] { "د", "ش", "م", "ث", "ل", "ث", "ش", "ا", "د", "ض", "ت", "ر", "ا", "ز", "و", "ل", "ا",
                                         "ا", "ن", "ع", "ک", "ا", "س", "ز", "ی", "ت", "د", "ک", "ل", "ی", "ک", "ه", "ل" };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -347,12 +347,12 @@ public class Tizbin : MonoBehaviour
                                         "گ", "م", "ر", "ی", "ن", "ی", "م", "ر", "خ", "ج"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -397,12 +397,12 @@ public class Tizbin : MonoBehaviour
                                         "ه", "ر", "ا", "ه", "ش", "ر", "ب", "ن", "ه", "ا", "ل", "و", "و", "ی", "ن", "م", "ح", "د"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -451,12 +451,12 @@ public class Tizbin : MonoBehaviour
                                         "ت", "ک", "پ", "ر", "چ", "م", "ل", "و", "ا", "ه", "گ", "ن", "ب", "د"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -505,12 +505,12 @@ public class Tizbin : MonoBehaviour
                                         "ل", "د", "ا", "ن", "ف", "ز", "پ", "ن", "ج", "ر", "ه", "ه", "ش"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -558,12 +558,12 @@ public class Tizbin : MonoBehaviour
                                         "پ","م","ن","ش","ل","و","غ","ن"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -610,12 +610,12 @@ public class Tizbin : MonoBehaviour
                                         "ن", "س", "ا", "ع", "ت", "ت", "ا", "ظ", "ل", "ن", "ا", "ر", "ن", "ج", "ی", "ر"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -666,12 +666,12 @@ public class Tizbin : MonoBehaviour
                                         "ن","ا","ت","آ","س","ی","ا"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -717,12 +717,12 @@ public class Tizbin : MonoBehaviour
                                         "ز","د","ن","ق"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -776,12 +776,12 @@ public class Tizbin : MonoBehaviour
         ,"ع","ی","ن","ک"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -829,12 +829,12 @@ public class Tizbin : MonoBehaviour
         string[] active_str = new string[] { "ا", "ی", "م", "ر", "د", "ل","و","س","ت","ر","س","ت","م","ت","گ","ر","و","ا","ن","ق","ش","ه"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -877,12 +877,12 @@ public class Tizbin : MonoBehaviour
                                         "ک","ک","ا","پ","ا","ر","ک","ت","ل"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -929,12 +929,12 @@ public class Tizbin : MonoBehaviour
         string[] active_str = new string[] { "ت", "ب", "ل", "ی", "غ", "ا","ت","ی","ا","ل","ا","س","ت","ی","ک","ب","س","ن","و","ر","ی","ر","د","س","ت","ک","ش"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -977,12 +977,12 @@ public class Tizbin : MonoBehaviour
         string[] active_str = new string[] { "ت", "خ", "ت", "ض", "ه", "ع","ر","ش","م","ک","ع","ب","د","ا","م","ن","س","د","س","ط","ر","ا","ح","ی"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {
@@ -1026,12 +1026,12 @@ public class Tizbin : MonoBehaviour
         string[] active_str = new string[] { "ف", "ج", "ن", "گ", "ل", "ر","ج","ا","و","ا","ر","و","ن","ه","ن","ر","ق","ا","ی","ق","ه"
         };
         List<int> correct_nums = new List<int>();
-        int count__ = 0;
+        int index = 0;
         foreach (var item in active_nums)
         {
             Main._main.active_arr[item] = 1;
-            Main._main.answerStr_arr[item] = active_str[count__];
-            count__++;
+            Main._main.answerStr_arr[item] = active_str[index];
+            index++;
         }
         foreach (var item in correct_nums)
         {

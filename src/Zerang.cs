@@ -31,28 +31,28 @@ public class Zerang : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("napping-old-lady");
         levelTxt.text = "مرحله ۱۰۹";
         // Cell indices step by 12 down a column, so the grid is 12 cells wide. Cell 24 sits at row
-        // 24 / 12 = 2, column 24 % 12 = 0. fill and answerWords are paired by position, so both
-        // must have the same length. Here they hold 26 entries each. If answerWords is shorter,
+        // 24 / 12 = 2, column 24 % 12 = 0. cells and answers are paired by position, so both
+        // must have the same length. Here they hold 26 entries each. If answers is shorter,
         // the loop throws IndexOutOfRangeException. If it is longer, the extra letters are
         // ignored.
-        int[] fill = new int[] { 12, 16, 19, 24, 25, 26, 27, 28, 31, 36, 40, 41, 42, 43, 44, 52, 55, 58, 64, 66, 67, 68, 69, 70, 82, 94 };
-        string[] answerWords = new string[] { "چ", "ج", "پ", "ر", "ا", "د", "ی", "و", "ی", "ت", "ر", "و", "س", "ر", "ی", "ا", "ز", "ع", "ب", "ص", "ن", "د", "ل", "ی", "ن", "ک" };
+        int[] cells = new int[] { 12, 16, 19, 24, 25, 26, 27, 28, 31, 36, 40, 41, 42, 43, 44, 52, 55, 58, 64, 66, 67, 68, 69, 70, 82, 94 };
+        string[] answers = new string[] { "چ", "ج", "پ", "ر", "ا", "د", "ی", "و", "ی", "ت", "ر", "و", "س", "ر", "ی", "ا", "ز", "ع", "ب", "ص", "ن", "د", "ل", "ی", "ن", "ک" };
         // Always empty here, so the loop below copies nothing. Any index added here has its answer
         // letter copied into correctStr_arr, so that cell starts already solved. Such an index
-        // must also be in fill, or the copied value is whatever answerStr_arr already held.
-        List<int> noFill = new List<int>();
+        // must also be in cells, or the copied value is whatever answerStr_arr already held.
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
-            // Only cells listed in fill are set to 1. This method never clears the other cells, so
+            // Only the listed cells are set to 1. This method never clears the other cells, so
             // any value left there from before stays.
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
         // Runs after the fill loop on purpose: it reads the answer letters that loop has just
         // written.
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -108,18 +108,18 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("narrative-794978");
         levelTxt.text = "مرحله ۱۱۰";
-        // Here fill and answerWords hold 22 entries each and must stay paired by position.
-        int[] fill = new int[] { 15, 26, 27, 28, 39, 41, 51, 52, 53, 54, 56, 65, 68, 75, 76, 77, 78, 79, 80, 81, 89, 92 };
-        string[] answerWords = new string[] { "ک", "چ", "ت", "ر", "ا", "ق", "ب", "ا", "ل", "ن", "م", "ا", "س", "خ", "و", "د", "ن", "و", "ی", "س", "ه", "ر" };
-        List<int> noFill = new List<int>();
+        // Here cells and answers hold 22 entries each and must stay paired by position.
+        int[] cells = new int[] { 15, 26, 27, 28, 39, 41, 51, 52, 53, 54, 56, 65, 68, 75, 76, 77, 78, 79, 80, 81, 89, 92 };
+        string[] answers = new string[] { "ک", "چ", "ت", "ر", "ا", "ق", "ب", "ا", "ل", "ن", "م", "ا", "س", "خ", "و", "د", "ن", "و", "ی", "س", "ه", "ر" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -154,17 +154,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("halloween-2893710");
         levelTxt.text = "مرحله ۱۱۱";
-        int[] fill = new int[] { 18, 20, 27, 30, 32, 39, 42, 44, 51, 52, 53, 54, 55, 56, 63, 67, 73, 74, 75, 78, 79, 91 };
-        string[] answerWords = new string[] { "ج", "ح", "پ", "ا", "ص", "ن", "ر", "ا", "ج", "ا", "د", "و", "گ", "ر", "ر", "ر", "م", "ا", "ه", "ش", "ب", "ه" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 18, 20, 27, 30, 32, 39, 42, 44, 51, 52, 53, 54, 55, 56, 63, 67, 73, 74, 75, 78, 79, 91 };
+        string[] answers = new string[] { "ج", "ح", "پ", "ا", "ص", "ن", "ر", "ا", "ج", "ا", "د", "و", "گ", "ر", "ر", "ر", "م", "ا", "ه", "ش", "ب", "ه" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -207,18 +207,18 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("chicken-559892");
         levelTxt.text = "مرحله ۱۱۲";
-        // Here fill and answerWords hold 28 entries each.
-        int[] fill = new int[] { 16, 17, 18, 29, 41, 42, 43, 44, 45, 46, 49, 53, 56, 61, 65, 68, 73, 74, 75, 76, 77, 78, 79, 80, 85, 87, 89, 99 };
-        string[] answerWords = new string[] { "ب", "ا", "ل", "س", "ت", "خ", "م", "م", "ر", "غ", "گ", "خ", "ا", "و", "و", "ه", "ش", "ی", "ر", "پ", "ا", "ک", "ت", "ی", "ت", "ا", "ن", "ن" };
-        List<int> noFill = new List<int>();
+        // Here cells and answers hold 28 entries each.
+        int[] cells = new int[] { 16, 17, 18, 29, 41, 42, 43, 44, 45, 46, 49, 53, 56, 61, 65, 68, 73, 74, 75, 76, 77, 78, 79, 80, 85, 87, 89, 99 };
+        string[] answers = new string[] { "ب", "ا", "ل", "س", "ت", "خ", "م", "م", "ر", "غ", "گ", "خ", "ا", "و", "و", "ه", "ش", "ی", "ر", "پ", "ا", "ک", "ت", "ی", "ت", "ا", "ن", "ن" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -258,17 +258,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("indoors-man-person-1402906");
         levelTxt.text = "مرحله ۱۱۳";
-        int[] fill = new int[] { 6, 15, 16, 17, 18, 19, 20, 25, 26, 27, 30, 39, 42, 53, 54, 55, 56, 57, 68, 80, 92 };
-        string[] answerWords = new string[] { "گ", "م", "ط", "ا", "ل", "ع", "ه", "آ", "ج", "ر", "د", "د", "ا", "ص", "ن", "د", "ل", "ی", "ا", "م", "پ" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 6, 15, 16, 17, 18, 19, 20, 25, 26, 27, 30, 39, 42, 53, 54, 55, 56, 57, 68, 80, 92 };
+        string[] answers = new string[] { "گ", "م", "ط", "ا", "ل", "ع", "ه", "آ", "ج", "ر", "د", "د", "ا", "ص", "ن", "د", "ل", "ی", "ا", "م", "پ" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -306,17 +306,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("adult-business-conceptual-1327447");
         levelTxt.text = "مرحله ۱۱۴";
-        int[] fill = new int[] { 13, 19, 25, 26, 28, 31, 37, 40, 43, 44, 49, 52, 55, 60, 61, 62, 63, 64, 65, 66, 67, 68, 69, 73, 79, 81, 91, 93, 105 };
-        string[] answerWords = new string[] { "ک", "م", "ر", "گ", "ح", "ی", "ا", "ل", "ک", "ت", "و", "ق", "ی", "س", "ا", "ع", "ت", "ه", "و", "ش", "م", "ن", "د", "ت", "و", "ک", "س", "م", "ه" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 13, 19, 25, 26, 28, 31, 37, 40, 43, 44, 49, 52, 55, 60, 61, 62, 63, 64, 65, 66, 67, 68, 69, 73, 79, 81, 91, 93, 105 };
+        string[] answers = new string[] { "ک", "م", "ر", "گ", "ح", "ی", "ا", "ل", "ک", "ت", "و", "ق", "ی", "س", "ا", "ع", "ت", "ه", "و", "ش", "م", "ن", "د", "ت", "و", "ک", "س", "م", "ه" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -358,17 +358,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("art-butterflies-coloring-920118");
         levelTxt.text = "مرحله ۱۱۵";
-        int[] fill = new int[] { 8, 20, 31, 32, 33, 34, 39, 41, 44, 49, 50, 51, 52, 53, 54, 55, 56, 63, 65, 67, 77, 89, 101 };
-        string[] answerWords = new string[] { "ن", "ق", "ک", "ا", "غ", "ذ", "ب", "پ", "ش", "م", "د", "ا", "د", "ر", "ن", "گ", "ی", "ل", "و", "ل", "ا", "ن", "ه" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 8, 20, 31, 32, 33, 34, 39, 41, 44, 49, 50, 51, 52, 53, 54, 55, 56, 63, 65, 67, 77, 89, 101 };
+        string[] answers = new string[] { "ن", "ق", "ک", "ا", "غ", "ذ", "ب", "پ", "ش", "م", "د", "ا", "د", "ر", "ن", "گ", "ی", "ل", "و", "ل", "ا", "ن", "ه" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -406,17 +406,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("camera-classic-coffee-407294");
         levelTxt.text = "مرحله ۱۱۶";
-        int[] fill = new int[] { 14, 15, 16, 17, 28, 32, 40, 42, 44, 52, 54, 56, 64, 66, 68, 73, 74, 75, 76, 77, 78, 79, 80, 81, 90, 92, 102 };
-        string[] answerWords = new string[] { "ع", "ی", "ن", "ک", "ع", "د", "ل", "ک", "و", "ب", "ا", "ر", "ک", "ک", "ب", "م", "ا", "ش", "ی", "ن", "ت", "ا", "ی", "پ", "و", "ن", "س" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 14, 15, 16, 17, 28, 32, 40, 42, 44, 52, 54, 56, 64, 66, 68, 73, 74, 75, 76, 77, 78, 79, 80, 81, 90, 92, 102 };
+        string[] answers = new string[] { "ع", "ی", "ن", "ک", "ع", "د", "ل", "ک", "و", "ب", "ا", "ر", "ک", "ک", "ب", "م", "ا", "ش", "ی", "ن", "ت", "ا", "ی", "پ", "و", "ن", "س" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -447,17 +447,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("daniel-burka-104045-unsplash");
         levelTxt.text = "مرحله ۱۱۷";
-        int[] fill = new int[] { 16, 19, 27, 28, 29, 30, 31, 32, 33, 40, 43, 49, 50, 51, 52, 55, 62, 67, 74, 77, 78, 79, 91 };
-        string[] answerWords = new string[] { "ک", "ک", "ک", "و", "ه", "ن", "و", "ر", "د", "ل", "ه", "س", "ا", "ی", "ه", "س", "ب", "ت", "ر", "ع", "ص", "ا", "ن" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 16, 19, 27, 28, 29, 30, 31, 32, 33, 40, 43, 49, 50, 51, 52, 55, 62, 67, 74, 77, 78, 79, 91 };
+        string[] answers = new string[] { "ک", "ک", "ک", "و", "ه", "ن", "و", "ر", "د", "ل", "ه", "س", "ا", "ی", "ه", "س", "ب", "ت", "ر", "ع", "ص", "ا", "ن" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -495,17 +495,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("antique-audio-chair-594388");
         levelTxt.text = "مرحله ۱۱۸";
-        int[] fill = new int[] { 15, 26, 27, 28, 39, 51, 55, 62, 63, 64, 65, 66, 67, 68, 69, 74, 79, 88, 89, 90, 91 };
-        string[] answerWords = new string[] { "ش", "م", "ی", "ز", "پ", "و", "ص", "گ", "ر", "ا", "م", "ا", "ف", "و", "ن", "ل", "ح", "پ", "ر", "د", "ه" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 15, 26, 27, 28, 39, 51, 55, 62, 63, 64, 65, 66, 67, 68, 69, 74, 79, 88, 89, 90, 91 };
+        string[] answers = new string[] { "ش", "م", "ی", "ز", "پ", "و", "ص", "گ", "ر", "ا", "م", "ا", "ف", "و", "ن", "ل", "ح", "پ", "ر", "د", "ه" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -539,17 +539,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("bathroom-blur-child-122308");
         levelTxt.text = "مرحله ۱۱۹";
-        int[] fill = new int[] { 18, 20, 21, 22, 23, 30, 32, 40, 42, 44, 51, 52, 53, 54, 55, 56, 64, 66, 73, 74, 75, 76 };
-        string[] answerWords = new string[] { "گ", "س", "ا", "ع", "ت", "ل", "ا", "ا", "د", "ی", "پ", "ر", "و", "ا", "ن", "ه", "د", "ن", "ع", "ی", "ن", "ک" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 18, 20, 21, 22, 23, 30, 32, 40, 42, 44, 51, 52, 53, 54, 55, 56, 64, 66, 73, 74, 75, 76 };
+        string[] answers = new string[] { "گ", "س", "ا", "ع", "ت", "ل", "ا", "ا", "د", "ی", "پ", "ر", "و", "ا", "ن", "ه", "د", "ن", "ع", "ی", "ن", "ک" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -587,17 +587,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("water-splash-23798");
         levelTxt.text = "مرحله ۱۲۰";
-        int[] fill = new int[] { 14, 21, 26, 28, 33, 38, 39, 40, 41, 42, 43, 44, 45, 46, 50, 52, 55, 57, 61, 62, 63, 64, 65, 67, 74, 76, 88 };
-        string[] answerWords = new string[] { "ب", "خ", "ا", "آ", "ن", "د", "ن", "ب", "ا", "ل", "ک", "ر", "د", "ن", "ک", "ب", "ف", "ه", "د", "ن", "د", "ا", "ن", "ش", "ک", "ز", "ی" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 14, 21, 26, 28, 33, 38, 39, 40, 41, 42, 43, 44, 45, 46, 50, 52, 55, 57, 61, 62, 63, 64, 65, 67, 74, 76, 88 };
+        string[] answers = new string[] { "ب", "خ", "ا", "آ", "ن", "د", "ن", "ب", "ا", "ل", "ک", "ر", "د", "ن", "ک", "ب", "ف", "ه", "د", "ن", "د", "ا", "ن", "ش", "ک", "ز", "ی" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -628,23 +628,23 @@ public class Zerang : MonoBehaviour
         Main._main.guide_arr[5] = "۱ کلمه )۴(";
     }
     /// <summary>
-    /// Uses cell 0, the top-left cell. fill here holds 32 entries, the most in this file.
+    /// Uses cell 0, the top-left cell. cells here holds 32 entries, the most in this file.
     /// </summary>
     public void Level13()
     {
         mainImg.sprite = Resources.Load<Sprite>("sailboat-23801");
         levelTxt.text = "مرحله ۱۲۱";
-        int[] fill = new int[] { 0, 1, 2, 14, 26, 38, 43, 46, 50, 52, 53, 54, 55, 58, 62, 67, 68, 69, 70, 74, 79, 85, 86, 87, 88, 89, 90, 91, 92, 93, 98, 103 };
-        string[] answerWords = new string[] { "م", "و", "ج", "ل", "ی", "ق", "ب", "پ", "ه", "د", "ر", "ی", "ا", "س", "ن", "د", "خ", "ت", "ر", "ج", "ب", "ق", "ا", "ی", "ق", "س", "و", "ا", "ر", "ی", "ت", "ن" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 0, 1, 2, 14, 26, 38, 43, 46, 50, 52, 53, 54, 55, 58, 62, 67, 68, 69, 70, 74, 79, 85, 86, 87, 88, 89, 90, 91, 92, 93, 98, 103 };
+        string[] answers = new string[] { "م", "و", "ج", "ل", "ی", "ق", "ب", "پ", "ه", "د", "ر", "ی", "ا", "س", "ن", "د", "خ", "ت", "ر", "ج", "ب", "ق", "ا", "ی", "ق", "س", "و", "ا", "ر", "ی", "ت", "ن" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -688,17 +688,17 @@ public class Zerang : MonoBehaviour
         levelTxt.text = "مرحله ۱۲۲";
         // The highest index used is 104, at row 8, column 8, so the cell arrays must hold at least
         // 105 entries here.
-        int[] fill = new int[] { 2, 3, 4, 5, 6, 7, 16, 19, 25, 26, 27, 28, 31, 32, 33, 40, 43, 50, 55, 62, 67, 74, 75, 76, 77, 78, 79, 80, 91, 102, 103, 104 };
-        string[] answerWords = new string[] { "چ", "ش", "م", "ب", "ن", "د", "ا", "ز", "ک", "ل", "ا", "ه", "د", "و", "د", "ی", "د", "ع", "ر", "ص", "ی", "ا", "س", "ت", "خ", "و", "ا", "ن", "ی", "ر", "ی", "ش" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 2, 3, 4, 5, 6, 7, 16, 19, 25, 26, 27, 28, 31, 32, 33, 40, 43, 50, 55, 62, 67, 74, 75, 76, 77, 78, 79, 80, 91, 102, 103, 104 };
+        string[] answers = new string[] { "چ", "ش", "م", "ب", "ن", "د", "ا", "ز", "ک", "ل", "ا", "ه", "د", "و", "د", "ی", "د", "ع", "ر", "ص", "ی", "ا", "س", "ت", "خ", "و", "ا", "ن", "ی", "ر", "ی", "ش" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -744,17 +744,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("autumn-1758194_1920");
         levelTxt.text = "مرحله ۱۲۳";
-        int[] fill = new int[] { 15, 19, 27, 30, 31, 32, 33, 39, 41, 43, 50, 51, 52, 53, 54, 55, 63, 65, 67, 75, 77 };
-        string[] answerWords = new string[] { "آ", "پ", "س", "ج", "ا", "د", "ه", "ف", "ج", "ی", "ن", "ا", "ر", "ن", "ج", "ی", "ل", "گ", "ز", "ت", "ل" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 15, 19, 27, 30, 31, 32, 33, 39, 41, 43, 50, 51, 52, 53, 54, 55, 63, 65, 67, 75, 77 };
+        string[] answers = new string[] { "آ", "پ", "س", "ج", "ا", "د", "ه", "ف", "ج", "ی", "ن", "ا", "ر", "ن", "ج", "ی", "ل", "گ", "ز", "ت", "ل" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -787,17 +787,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("ice-climbing-1247606");
         levelTxt.text = "مرحله ۱۲۴";
-        int[] fill = new int[] { 9, 14, 15, 16, 17, 18, 19, 20, 21, 22, 31, 33, 39, 40, 41, 42, 43, 45, 55, 67, 76, 77, 78, 79, 91, 92 };
-        string[] answerWords = new string[] { "ط", "ک", "ل", "ا", "ه", "ا", "ی", "م", "ن", "ی", "خ", "ا", "گ", "ر", "م", "ک", "ن", "ب", "و", "ر", "ص", "ع", "و", "د", "ی", "خ" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 9, 14, 15, 16, 17, 18, 19, 20, 21, 22, 31, 33, 39, 40, 41, 42, 43, 45, 55, 67, 76, 77, 78, 79, 91, 92 };
+        string[] answers = new string[] { "ط", "ک", "ل", "ا", "ه", "ا", "ی", "م", "ن", "ی", "خ", "ا", "گ", "ر", "م", "ک", "ن", "ب", "و", "ر", "ص", "ع", "و", "د", "ی", "خ" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -835,17 +835,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("bed-bedroom-bedsheet-705665");
         levelTxt.text = "مرحله ۱۲۵";
-        int[] fill = new int[] { 4, 16, 17, 18, 28, 40, 42, 43, 44, 45, 50, 51, 52, 53, 54, 64, 66, 73, 74, 75, 76, 78, 85, 90, 97 };
-        string[] answerWords = new string[] { "ت", "خ", "ر", "س", "ت", "خ", "پ", "ر", "ی", "ز", "ل", "ی", "و", "ا", "ن", "ا", "ج", "ک", "ت", "ا", "ب", "ر", "ش", "ه", "و" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 4, 16, 17, 18, 28, 40, 42, 43, 44, 45, 50, 51, 52, 53, 54, 64, 66, 73, 74, 75, 76, 78, 85, 90, 97 };
+        string[] answers = new string[] { "ت", "خ", "ر", "س", "ت", "خ", "پ", "ر", "ی", "ز", "ل", "ی", "و", "ا", "ن", "ا", "ج", "ک", "ت", "ا", "ب", "ر", "ش", "ه", "و" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -887,17 +887,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("lost-places-3035877");
         levelTxt.text = "مرحله ۱۲۶";
-        int[] fill = new int[] { 16, 18, 20, 28, 30, 32, 37, 38, 39, 40, 41, 42, 43, 44, 45, 56, 64, 65, 66, 67, 68, 80, 88, 89, 90, 91, 92 };
-        string[] answerWords = new string[] { "پ", "ت", "د", "ل", "ر", "س", "ش", "ی", "ش", "ه", "ش", "ک", "س", "ت", "ه", "گ", "ص", "ن", "د", "ل", "ی", "ر", "خ", "ر", "ا", "ب", "ه" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 16, 18, 20, 28, 30, 32, 37, 38, 39, 40, 41, 42, 43, 44, 45, 56, 64, 65, 66, 67, 68, 80, 88, 89, 90, 91, 92 };
+        string[] answers = new string[] { "پ", "ت", "د", "ل", "ر", "س", "ش", "ی", "ش", "ه", "ش", "ک", "س", "ت", "ه", "گ", "ص", "ن", "د", "ل", "ی", "ر", "خ", "ر", "ا", "ب", "ه" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -934,17 +934,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("apartment-architecture-chairs-121668");
         levelTxt.text = "مرحله ۱۲۷";
-        int[] fill = new int[] { 19, 26, 31, 33, 36, 37, 38, 39, 41, 42, 43, 44, 45, 50, 52, 55, 57, 62, 63, 64, 65, 66, 67 };
-        string[] answerWords = new string[] { "گ", "پ", "ل", "م", "د", "ا", "ر", "ت", "ص", "ن", "د", "ل", "ی", "د", "گ", "ا", "ز", "ه", "ا", "ل", "و", "ژ", "ن" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 19, 26, 31, 33, 36, 37, 38, 39, 41, 42, 43, 44, 45, 50, 52, 55, 57, 62, 63, 64, 65, 66, 67 };
+        string[] answers = new string[] { "گ", "پ", "ل", "م", "د", "ا", "ر", "ت", "ص", "ن", "د", "ل", "ی", "د", "گ", "ا", "ز", "ه", "ا", "ل", "و", "ژ", "ن" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -985,17 +985,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("basil-cook-cooking-691114");
         levelTxt.text = "مرحله ۱۲۸";
-        int[] fill = new int[] { 16, 18, 20, 26, 27, 28, 30, 32, 40, 42, 44, 49, 50, 51, 52, 53, 54, 55, 56, 62, 66, 74, 78, 86, 90, 102 };
-        string[] answerWords = new string[] { "س", "م", "گ", "چ", "و", "ب", "ا", "و", "ز", "ک", "ج", "م", "ا", "ه", "ی", "ت", "ا", "ب", "ه", "م", "ر", "ل", "و", "ت", "ن", "ی" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 16, 18, 20, 26, 27, 28, 30, 32, 40, 42, 44, 49, 50, 51, 52, 53, 54, 55, 56, 62, 66, 74, 78, 86, 90, 102 };
+        string[] answers = new string[] { "س", "م", "گ", "چ", "و", "ب", "ا", "و", "ز", "ک", "ج", "م", "ا", "ه", "ی", "ت", "ا", "ب", "ه", "م", "ر", "ل", "و", "ت", "ن", "ی" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
@@ -1034,17 +1034,17 @@ public class Zerang : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("aeroplane-air-air-travel-723240");
         levelTxt.text = "مرحله ۱۲۹";
-        int[] fill = new int[] { 2, 3, 4, 5, 6, 15, 25, 26, 27, 28, 29, 30, 31, 39, 42, 51, 54, 66, 75, 76, 77, 78, 79, 85, 86, 87, 99 };
-        string[] answerWords = new string[] { "چ", "م", "د", "ا", "ن", "س", "ه", "و", "ا", "پ", "ی", "م", "ا", "ف", "و", "ر", "ت", "و", "پ", "ن", "ج", "ر", "ه", "ب", "ا", "ل", "ه" };
-        List<int> noFill = new List<int>();
+        int[] cells = new int[] { 2, 3, 4, 5, 6, 15, 25, 26, 27, 28, 29, 30, 31, 39, 42, 51, 54, 66, 75, 76, 77, 78, 79, 85, 86, 87, 99 };
+        string[] answers = new string[] { "چ", "م", "د", "ا", "ن", "س", "ه", "و", "ا", "پ", "ی", "م", "ا", "ف", "و", "ر", "ت", "و", "پ", "ن", "ج", "ر", "ه", "ب", "ا", "ل", "ه" };
+        List<int> hintCells = new List<int>();
         int j = 0;
-        foreach (int i in fill)
+        foreach (int i in cells)
         {
             Main._main.active_arr[i] = 1;
-            Main._main.answerStr_arr[i] = answerWords[j];
+            Main._main.answerStr_arr[i] = answers[j];
             j++;
         }
-        foreach (int i in noFill)
+        foreach (int i in hintCells)
         {
             Main._main.correctStr_arr[i] = Main._main.answerStr_arr[i];
         }
