@@ -17,19 +17,19 @@ public partial class OnlinePack : MonoBehaviour
 
         // Cell indices of the grid that hold a letter. Rows appear to be 12 cells wide: vertical
         // words step by 12, e.g. 38, 50, 62. Horizontal words use consecutive indices.
-        int[] temporaryArr = new int[] { 9, 21, 33, 38, 40, 43, 44, 45, 49, 50, 51, 52, 53, 54, 55, 62, 64, 67, 74, 76, 77, 78, 79, 80, 86, 91, 98, 99, 100 };
-        // Parallel to temporaryArr: the n-th letter is the answer for the n-th cell, so both
+        int[] cells = new int[] { 9, 21, 33, 38, 40, 43, 44, 45, 49, 50, 51, 52, 53, 54, 55, 62, 64, 67, 74, 76, 77, 78, 79, 80, 86, 91, 98, 99, 100 };
+        // Parallel to cells: the n-th letter is the answer for the n-th cell, so both
         // arrays must keep the same length and order (29 here). A shorter letter array throws
         // IndexOutOfRangeException in the loop below.
-        string[] temporaryArr2 = new string[] { "س", "ا", "ی", "چ", "س", "پ", "ل", "ه", "س", "ا", "خ", "ت", "م", "ا", "ن", "ر", "و", "ج", "چ", "ن", "ی", "م", "ر", "خ", "و", "ه", "ب", "ر", "ف" };
+        string[] answers = new string[] { "س", "ا", "ی", "چ", "س", "پ", "ل", "ه", "س", "ا", "خ", "ت", "م", "ا", "ن", "ر", "و", "ج", "چ", "ن", "ی", "م", "ر", "خ", "و", "ه", "ب", "ر", "ف" };
 
         // Walks the cell list and its letter list in step, marking each cell active (1) and
         // storing its answer. Cells not listed keep whatever value they already had.
         int indexCounter = 0;
-        foreach (int i in temporaryArr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = temporaryArr2[indexCounter];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[indexCounter];
             indexCounter++;
         }
         // tagN_list is the cell path of word N, read in order. A cell shared by a row and a column
@@ -86,14 +86,14 @@ public partial class OnlinePack : MonoBehaviour
 
         // 39 cells and 39 letters. Index 105 is the highest, so the grid arrays must be longer
         // than 105.
-        int[] temporaryArr = new int[] { 13, 14, 15, 16, 21, 25, 33, 37, 39, 40, 41, 42, 43, 44, 45, 46, 49, 52, 55, 57, 61, 62, 63, 64, 67, 69, 76, 81, 88, 89, 90, 91, 92, 93, 97, 98, 99, 100, 105 };
-        string[] temporaryArr2 = new string[] { "ت", "ر", "م", "ز", "آ", "ف", "ف", "ر", "ت", "ر", "ک", "ن", "ش", "س", "ت", "ن", "ی", "و", "ک", "ا", "ح", "ج", "ا", "ب", "م", "ب", "ن", "گ", "د", "م", "پ", "ا", "ی", "ی", "ک", "و", "ل", "ه", "ر" };
+        int[] cells = new int[] { 13, 14, 15, 16, 21, 25, 33, 37, 39, 40, 41, 42, 43, 44, 45, 46, 49, 52, 55, 57, 61, 62, 63, 64, 67, 69, 76, 81, 88, 89, 90, 91, 92, 93, 97, 98, 99, 100, 105 };
+        string[] answers = new string[] { "ت", "ر", "م", "ز", "آ", "ف", "ف", "ر", "ت", "ر", "ک", "ن", "ش", "س", "ت", "ن", "ی", "و", "ک", "ا", "ح", "ج", "ا", "ب", "م", "ب", "ن", "گ", "د", "م", "پ", "ا", "ی", "ی", "ک", "و", "ل", "ه", "ر" };
 
         int indexCounter = 0;
-        foreach (int i in temporaryArr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = temporaryArr2[indexCounter];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[indexCounter];
             indexCounter++;
         }
         OnlineMain._onlineMain.tag1_list.AddRange(new int[] { 13, 14, 15, 16 });
@@ -151,14 +151,14 @@ public partial class OnlinePack : MonoBehaviour
 
         // 37 cells and 37 letters. Cell 62 sits on row tag3 and column tag6, and 55 on tag2 and
         // tag7, so each of those cells serves two words with one letter.
-        int[] temporaryArr = new int[] { 11, 19, 20, 21, 22, 23, 31, 35, 38, 43, 47, 50, 53, 54, 55, 56, 59, 60, 61, 62, 63, 67, 74, 77, 78, 79, 80, 81, 86, 91, 97, 98, 99, 100, 101, 102, 103 };
-        string[] temporaryArr2 = new string[] { "ت", "م", "چ", "ا", "ل", "ه", "چ", "ر", "پ", "ا", "ی", "و", "آ", "ر", "ن", "ج", "ش", "ع", "ض", "ل", "ه", "د", "ی", "ر", "ق", "ا", "ب", "ت", "و", "ز", "ش", "ر", "ط", "ب", "ن", "د", "ی" };
+        int[] cells = new int[] { 11, 19, 20, 21, 22, 23, 31, 35, 38, 43, 47, 50, 53, 54, 55, 56, 59, 60, 61, 62, 63, 67, 74, 77, 78, 79, 80, 81, 86, 91, 97, 98, 99, 100, 101, 102, 103 };
+        string[] answers = new string[] { "ت", "م", "چ", "ا", "ل", "ه", "چ", "ر", "پ", "ا", "ی", "و", "آ", "ر", "ن", "ج", "ش", "ع", "ض", "ل", "ه", "د", "ی", "ر", "ق", "ا", "ب", "ت", "و", "ز", "ش", "ر", "ط", "ب", "ن", "د", "ی" };
 
         int indexCounter = 0;
-        foreach (int i in temporaryArr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = temporaryArr2[indexCounter];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[indexCounter];
             indexCounter++;
         }
 
@@ -213,16 +213,16 @@ public partial class OnlinePack : MonoBehaviour
 
         // 42 cells, matched one-to-one by the letter array below. Here the letter array is named
         // letter; the pairing is the same.
-        int[] temporaryArr = new int[] { 12, 15, 16, 17, 19, 24, 28, 31, 34, 36, 37, 38, 39, 40, 41, 43, 45, 46, 47, 48, 52, 55, 58, 63, 64, 65, 66, 67, 68, 69, 70, 76, 80, 82, 87, 88, 89, 90, 92, 94, 100, 106 };
+        int[] cells = new int[] { 12, 15, 16, 17, 19, 24, 28, 31, 34, 36, 37, 38, 39, 40, 41, 43, 45, 46, 47, 48, 52, 55, 58, 63, 64, 65, 66, 67, 68, 69, 70, 76, 80, 82, 87, 88, 89, 90, 92, 94, 100, 106 };
 
 
-        string[] letter = new string[] { "ق", "ع", "ک", "س", "ک", "ف", "ا", "ف", "ن", "س", "و", "ی", "ش", "ر", "ت", "ک", "پ", "و", "ز", "ه", "ت", "ف", "ش", "ت", "خ", "ت", "ه", "ش", "ا", "س", "ی", "و", "س", "د", "ک", "ا", "ر", "ت", "ب", "ن", "ن", "ی" };
+        string[] answers = new string[] { "ق", "ع", "ک", "س", "ک", "ف", "ا", "ف", "ن", "س", "و", "ی", "ش", "ر", "ت", "ک", "پ", "و", "ز", "ه", "ت", "ف", "ش", "ت", "خ", "ت", "ه", "ش", "ا", "س", "ی", "و", "س", "د", "ک", "ا", "ر", "ت", "ب", "ن", "ن", "ی" };
 
         int indexCounter = 0;
-        foreach (int i in temporaryArr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = letter[indexCounter];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[indexCounter];
             indexCounter++;
         }
 
@@ -280,15 +280,15 @@ public partial class OnlinePack : MonoBehaviour
     {
         this.mainImg.sprite = Resources.Load<Sprite>("z_boat-2624054_1920");
 
-        int[] temporaryArr = new int[] { 7, 15, 19, 26, 27, 28, 30, 31, 32, 33, 34, 39, 41, 43, 50, 51, 52, 53, 54, 55, 63, 65, 68, 75, 77, 78, 79, 80, 89, 92, 104 };
+        int[] cells = new int[] { 7, 15, 19, 26, 27, 28, 30, 31, 32, 33, 34, 39, 41, 43, 50, 51, 52, 53, 54, 55, 63, 65, 68, 75, 77, 78, 79, 80, 89, 92, 104 };
 
-        string[] letter = new string[] { "ت", "ط", "ل", "م", "و", "ج", "ف", "ا", "ن", "و", "س", "ف", "پ", "ط", "ن", "ا", "آ", "ر", "ا", "م", "ن", "ن", "ق", "ی", "د", "ر", "ی", "ا", "ه", "ی", "ق" };
+        string[] answers = new string[] { "ت", "ط", "ل", "م", "و", "ج", "ف", "ا", "ن", "و", "س", "ف", "پ", "ط", "ن", "ا", "آ", "ر", "ا", "م", "ن", "ن", "ق", "ی", "د", "ر", "ی", "ا", "ه", "ی", "ق" };
 
         int indexCounter = 0;
-        foreach (int i in temporaryArr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = letter[indexCounter];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[indexCounter];
             indexCounter++;
         }
 
@@ -342,13 +342,13 @@ public partial class OnlinePack : MonoBehaviour
         this.mainImg.sprite = Resources.Load<Sprite>("z_cadillac-3881178_1920");
 
 
-        int[] temporaryArr = new int[] { 3, 7, 15, 17, 19, 27, 29, 31, 39, 40, 41, 42, 43, 44, 45, 51, 53, 55, 57, 60, 63, 65, 68, 69, 70, 71, 72, 73, 74, 75, 81, 84, 91, 92, 93, 94, 96, 105 };
-        string[] letter = new string[] { "پ", "ص", "ا", "خ", "ن", "ر", "و", "د", "ک", "ا", "د", "ی", "ل", "ا", "ک", "ی", "ر", "ی", "ل", "ب", "ن", "و", "س", "ا", "ی", "ه", "ر", "ی", "ن", "گ", "س", "ا", "ت", "م", "ی", "ز", "ق", "ک" };
+        int[] cells = new int[] { 3, 7, 15, 17, 19, 27, 29, 31, 39, 40, 41, 42, 43, 44, 45, 51, 53, 55, 57, 60, 63, 65, 68, 69, 70, 71, 72, 73, 74, 75, 81, 84, 91, 92, 93, 94, 96, 105 };
+        string[] answers = new string[] { "پ", "ص", "ا", "خ", "ن", "ر", "و", "د", "ک", "ا", "د", "ی", "ل", "ا", "ک", "ی", "ر", "ی", "ل", "ب", "ن", "و", "س", "ا", "ی", "ه", "ر", "ی", "ن", "گ", "س", "ا", "ت", "م", "ی", "ز", "ق", "ک" };
         int indexCounter = 0;
-        foreach (int i in temporaryArr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = letter[indexCounter];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[indexCounter];
             indexCounter++;
         }
 

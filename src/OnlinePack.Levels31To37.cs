@@ -14,20 +14,20 @@ public partial class OnlinePack : MonoBehaviour
 		// Resources.Load returns null if no sprite with this name is under a Resources folder. The
 		// image is then cleared rather than an error being raised.
 		mainImg.sprite = Resources.Load <Sprite>("z_gorilla-3586621_1920");
-		// The num and str_list arrays are read in parallel, so they must stay the same length and
-		// in the same order. Here both hold 35 entries. If str_list is shorter, the loop throws
+		// The cells and answers arrays are read in parallel, so they must stay the same length and
+		// in the same order. Here both hold 35 entries. If answers is shorter, the loop throws
 		// IndexOutOfRangeException. If it is longer, the extra letters are ignored.
-		int[] num = {1,4,13,16,25,26,27,28,29,32,37,40,42,43,44,45,46,49,56,60,61,62,63,64,65,66,67,68,76,80,86,87,88,89,100};
-		// Each letter is the answer for the cell at the same position in num. For example,
+		int[] cells = {1,4,13,16,25,26,27,28,29,32,37,40,42,43,44,45,46,49,56,60,61,62,63,64,65,66,67,68,76,80,86,87,88,89,100};
+		// Each letter is the answer for the cell at the same position in cells. For example,
 		// position 4 pairs cell 25 with "م".
-		string[] str_list = { "پ","چ","ش","ر","م","ی","م","و","ن","گ","ا","ک","ح","ی","و","ا","ن","ل","ر","س","و","ر","ا","خ","ب","ی","ن","ی","ی","ل","ص","و","ر","ت","ه"};
+		string[] answers = { "پ","چ","ش","ر","م","ی","م","و","ن","گ","ا","ک","ح","ی","و","ا","ن","ل","ر","س","و","ر","ا","خ","ب","ی","ن","ی","ی","ل","ص","و","ر","ت","ه"};
 		int ii = 0;
 		// Marking a cell active and setting its answer happen together, so a cell is never active
 		// without an expected letter. Every index must fall inside active_arr and answerStr_arr.
-		foreach (int i in num)
+		foreach (int i in cells)
 		{
 			OnlineMain._onlineMain.active_arr[i] = 1;
-			OnlineMain._onlineMain.answerStr_arr[i]=str_list[ii];
+			OnlineMain._onlineMain.answerStr_arr[i]=answers[ii];
 			ii += 1;
 		}
 		// A tag list names the cells of one slot, and tagN pairs with opN and guide_arr[N-1].
@@ -73,14 +73,14 @@ public partial class OnlinePack : MonoBehaviour
 	public void Level32()
 	{
 		mainImg.sprite = Resources.Load <Sprite>("z_treehouse");
-		// Level32 uses 35 active cells, so num and str_list must both have 35 entries.
-		int[] num = {3,6,13,15,17,18,19,22,25,27,30,32,33,34,35,37,38,39,40,41,42,46,49,51,54,58,65,66,67,68,69,70,78,90,102};
-		string[] str_list = { "پ","خ","پ","ا","ت","ا","ب","ب","ر","ی","ن","ط","ن","ا","ب","د","ر","ی","ا","چ","ه","ل","ه","ز","د","ک","ن","ر","د","ب","ا","ن","خ","ت","ی"};
+		// Level32 uses 35 active cells, so cells and answers must both have 35 entries.
+		int[] cells = {3,6,13,15,17,18,19,22,25,27,30,32,33,34,35,37,38,39,40,41,42,46,49,51,54,58,65,66,67,68,69,70,78,90,102};
+		string[] answers = { "پ","خ","پ","ا","ت","ا","ب","ب","ر","ی","ن","ط","ن","ا","ب","د","ر","ی","ا","چ","ه","ل","ه","ز","د","ک","ن","ر","د","ب","ا","ن","خ","ت","ی"};
 		int ii = 0;
-		foreach (int i in num)
+		foreach (int i in cells)
 		{
 			OnlineMain._onlineMain.active_arr[i] = 1;
-			OnlineMain._onlineMain.answerStr_arr[i]=str_list[ii];
+			OnlineMain._onlineMain.answerStr_arr[i]=answers[ii];
 			ii += 1;
 		}
 		OnlineMain._onlineMain.tag1_list.AddRange(new int[]{17,18,19});
@@ -117,13 +117,13 @@ public partial class OnlinePack : MonoBehaviour
 		mainImg.sprite = Resources.Load <Sprite>("z_factory-3878854_1920");
 		// Level33 has 31 active cells and only seven slots. tag8, op8 and guide_arr[7] are not set
 		// here, so they keep whatever they already held.
-		int[] num = {4,14,16,21,24,25,26,27,28,33,38,40,43,45,52,53,54,55,56,57,64,67,69,79,81,91,92,93,94,95,103};
-		string[] str_list = { "آ","س","ج","ل","ت","ا","ن","ک","ر","و","گ","ن","د","ل","م","خ","ر","و","ب","ه","ا","ط","ک","ب","ش","ق","د","ی","م","ی","ه"};
+		int[] cells = {4,14,16,21,24,25,26,27,28,33,38,40,43,45,52,53,54,55,56,57,64,67,69,79,81,91,92,93,94,95,103};
+		string[] answers = { "آ","س","ج","ل","ت","ا","ن","ک","ر","و","گ","ن","د","ل","م","خ","ر","و","ب","ه","ا","ط","ک","ب","ش","ق","د","ی","م","ی","ه"};
 		int ii = 0;
-		foreach (int i in num)
+		foreach (int i in cells)
 		{
 			OnlineMain._onlineMain.active_arr[i] = 1;
-			OnlineMain._onlineMain.answerStr_arr[i]=str_list[ii];
+			OnlineMain._onlineMain.answerStr_arr[i]=answers[ii];
 			ii += 1;
 		}
 		OnlineMain._onlineMain.tag1_list.AddRange(new int[]{24,25,26,27,28});
@@ -155,13 +155,13 @@ public partial class OnlinePack : MonoBehaviour
 		mainImg.sprite = Resources.Load <Sprite>("z_flowerist");
 		// Level34 has 32 active cells. Each of the eight slots below must use only cells from this
 		// list, or that slot cell stays inactive.
-		int[] num = {5,14,15,16,17,18,19,21,29,31,32,33,34,39,41,43,45,49,50,51,52,53,55,57,63,67,75,77,78,79,87,91};
-		string[] str_list = { "و","گ","ل","ف","ر","و","ش","پ","و","م","ر","د","م","ت","د","ا","ا","ن","ق","ا","ش","ی","ر","ل","ب","ه","ل","س","ب","د","و","ه"};
+		int[] cells = {5,14,15,16,17,18,19,21,29,31,32,33,34,39,41,43,45,49,50,51,52,53,55,57,63,67,75,77,78,79,87,91};
+		string[] answers = { "و","گ","ل","ف","ر","و","ش","پ","و","م","ر","د","م","ت","د","ا","ا","ن","ق","ا","ش","ی","ر","ل","ب","ه","ل","س","ب","د","و","ه"};
 		int ii = 0;
-		foreach (int i in num)
+		foreach (int i in cells)
 		{
 			OnlineMain._onlineMain.active_arr[i] = 1;
-			OnlineMain._onlineMain.answerStr_arr[i]=str_list[ii];
+			OnlineMain._onlineMain.answerStr_arr[i]=answers[ii];
 			ii += 1;
 		}
 		OnlineMain._onlineMain.tag1_list.AddRange(new int[]{14,15,16,17,18,19});
@@ -195,13 +195,13 @@ public partial class OnlinePack : MonoBehaviour
 	{
 		mainImg.sprite = Resources.Load <Sprite>("z_olive-tree-3579922_1920");
 		// Level35 has 30 active cells and seven slots.
-		int[] num = {14,19,26,29,31,36,37,38,39,41,43,44,45,50,52,53,54,55,62,65,74,75,76,77,78,79,80,81,82,83};
-		string[] str_list = { "ت","ش","ن","ط","ا","ق","ط","و","ر","ب","خ","ا","ک","م","ر","ی","ش","ه","ن","ع","د","ر","خ","ت","ک","ه","ن","س","ا","ل"};
+		int[] cells = {14,19,26,29,31,36,37,38,39,41,43,44,45,50,52,53,54,55,62,65,74,75,76,77,78,79,80,81,82,83};
+		string[] answers = { "ت","ش","ن","ط","ا","ق","ط","و","ر","ب","خ","ا","ک","م","ر","ی","ش","ه","ن","ع","د","ر","خ","ت","ک","ه","ن","س","ا","ل"};
 		int ii = 0;
-		foreach (int i in num)
+		foreach (int i in cells)
 		{
 			OnlineMain._onlineMain.active_arr[i] = 1;
-			OnlineMain._onlineMain.answerStr_arr[i]=str_list[ii];
+			OnlineMain._onlineMain.answerStr_arr[i]=answers[ii];
 			ii += 1;
 		}
 		OnlineMain._onlineMain.tag1_list.AddRange(new int[]{36,37,38,39});
@@ -210,7 +210,7 @@ public partial class OnlinePack : MonoBehaviour
 		// Ten consecutive cells (74–83) form one row that is hinted as two words of 6 and 4.
 		OnlineMain._onlineMain.tag4_list.AddRange(new int[]{74,75,76,77,78,79,80,81,82,83});
 		// Cell 38 is also in tag1, cell 50 in tag3, and cell 74 is the first cell of tag4. All
-		// three crossings must agree with the letters in str_list.
+		// three crossings must agree with the letters in answers.
 		OnlineMain._onlineMain.tag5_list.AddRange(new int[]{14,26,38,50,62,74});
 		OnlineMain._onlineMain.tag6_list.AddRange(new int[]{29,41,53,65,77});
 		OnlineMain._onlineMain.tag7_list.AddRange(new int[]{19,31,43,55});
@@ -233,13 +233,13 @@ public partial class OnlinePack : MonoBehaviour
 	{
 		mainImg.sprite = Resources.Load <Sprite>("z_paper_family");
 		// Level36 has 31 active cells and seven slots.
-		int[] num = {20,28,29,30,32,38,41,44,50,53,56,61,62,63,64,65,66,67,68,69,70,74,76,80,86,88,89,90,92,98,100};
-		string[] str_list = { "خ","س","ب","د","ا","پ","ا","ن","ر","ز","و","ت","و","ر","ب","ی","ن","ب","ا","د","ی","ا","و","د","ن","ت","و","پ","ه","ه","ه"};
+		int[] cells = {20,28,29,30,32,38,41,44,50,53,56,61,62,63,64,65,66,67,68,69,70,74,76,80,86,88,89,90,92,98,100};
+		string[] answers = { "خ","س","ب","د","ا","پ","ا","ن","ر","ز","و","ت","و","ر","ب","ی","ن","ب","ا","د","ی","ا","و","د","ن","ت","و","پ","ه","ه","ه"};
 		int ii = 0;
-		foreach (int i in num)
+		foreach (int i in cells)
 		{
 			OnlineMain._onlineMain.active_arr[i] = 1;
-			OnlineMain._onlineMain.answerStr_arr[i]=str_list[ii];
+			OnlineMain._onlineMain.answerStr_arr[i]=answers[ii];
 			ii += 1;
 		}
 		OnlineMain._onlineMain.tag1_list.AddRange(new int[]{28,29,30});
@@ -270,15 +270,15 @@ public partial class OnlinePack : MonoBehaviour
 	public void Level37()
 	{
 		mainImg.sprite = Resources.Load <Sprite>("z_alex-sample-1240012-unsplash");
-		// Level37 has 38 active cells, the most in this file. str_list must match that count
+		// Level37 has 38 active cells, the most in this file. answers must match that count
 		// exactly.
-		int[] num = {5,12,13,14,15,16,17,29,37,38,39,40,41,42,49,53,61,65,69,72,73,74,75,77,81,83,85,88,89,90,91,92,93,94,95,101,105,107};
-		string[] str_list = { "آ","ا","ن","ع","ک","ا","س","م","پ","ش","ت","ب","ا","م","ن","ن","ج","خ","ل","ن","ر","د","ه","ر","و","ر","ه","س","ا","ز","ه","ف","ل","ز","ی","ش","ه","ش"};
+		int[] cells = {5,12,13,14,15,16,17,29,37,38,39,40,41,42,49,53,61,65,69,72,73,74,75,77,81,83,85,88,89,90,91,92,93,94,95,101,105,107};
+		string[] answers = { "آ","ا","ن","ع","ک","ا","س","م","پ","ش","ت","ب","ا","م","ن","ن","ج","خ","ل","ن","ر","د","ه","ر","و","ر","ه","س","ا","ز","ه","ف","ل","ز","ی","ش","ه","ش"};
 		int ii = 0;
-		foreach (int i in num)
+		foreach (int i in cells)
 		{
 			OnlineMain._onlineMain.active_arr[i] = 1;
-			OnlineMain._onlineMain.answerStr_arr[i]=str_list[ii];
+			OnlineMain._onlineMain.answerStr_arr[i]=answers[ii];
 			ii += 1;
 		}
 		OnlineMain._onlineMain.tag1_list.AddRange(new int[]{12,13,14,15,16,17});

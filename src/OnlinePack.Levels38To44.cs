@@ -20,10 +20,10 @@ public partial class OnlinePack : MonoBehaviour
         // declared length of 34 has to match the number of items in the initializer, or the code
         // won't compile.
         int[] indexes = new int[34] { 5, 7, 17, 19, 29, 31, 33, 41, 43, 45, 53, 55, 57, 59, 63, 64, 65, 66, 67, 68, 69, 70, 71, 75, 77, 79, 83, 84, 85, 86, 87, 89, 91, 101 };
-        // The letters line up with indexes by position: angers[k] is the answer for cell
-        // indexes[k]. Both arrays hold 34 items. If this array is shorter, angers[j] throws; if it
+        // The letters line up with indexes by position: answers[k] is the answer for cell
+        // indexes[k]. Both arrays hold 34 items. If this array is shorter, answers[j] throws; if it
         // is longer, the extra letters go unused.
-        string[] angers = new string[] { "ج", "س", "ع", "ی", "ب", "ب", "ق", "ه", "ز", "ه", "پ", "م", "و", "م", "چ", "ا", "ی", "ک", "ی", "س", "ه", "ا", "ی", "ر",
+        string[] answers = new string[] { "ج", "س", "ع", "ی", "ب", "ب", "ق", "ه", "ز", "ه", "پ", "م", "و", "م", "چ", "ا", "ی", "ک", "ی", "س", "ه", "ا", "ی", "ر",
                 "ت", "ن", "ز", "ت", "ب", "ل", "ت", "ز", "ی", "ا"};
         int j = 0;
 
@@ -32,7 +32,7 @@ public partial class OnlinePack : MonoBehaviour
         foreach (int i in indexes)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = angers[j];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[j];
             j++;
         }
 
@@ -79,14 +79,14 @@ public partial class OnlinePack : MonoBehaviour
 
         // 31 cells, matched by position to the 31 letters below.
         int[] indexes = new int[31] { 5, 9, 17, 21, 27, 28, 29, 30, 33, 41, 45, 51, 53, 56, 57, 58, 62, 63, 64, 65, 66, 67, 68, 75, 80, 86, 87, 88, 89, 92, 99 };
-        string[] angers = new string[] { "ک", "ص", "م", "ن", "ق", "و", "ر", "ی", "د", "ب", "ل", "س", "ن", "ک", "ی", "ک", "ت", "ن", "ه", "د", "ر", "خ", "ت", "ج",
+        string[] answers = new string[] { "ک", "ص", "م", "ن", "ق", "و", "ر", "ی", "د", "ب", "ل", "س", "ن", "ک", "ی", "ک", "ت", "ن", "ه", "د", "ر", "خ", "ت", "ج",
                 "ا", "ق", "ا", "ر", "چ", "ب", "ب" };
         int j = 0;
 
         foreach (int i in indexes)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = angers[j];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[j];
             j++;
         }
 
@@ -128,14 +128,14 @@ public partial class OnlinePack : MonoBehaviour
 
         // 33 cells, matched by position to the 33 letters below.
         int[] indexes = new int[33] { 15, 20, 21, 22, 23, 27, 32, 39, 41, 43, 44, 45, 46, 51, 53, 56, 62, 63, 64, 65, 66, 67, 68, 69, 70, 75, 77, 80, 85, 86, 87, 89, 92 };
-        string[] angers = new string[] { "ر", "ج", "ن", "گ", "ل", "و", "ر", "د", "ط", "ر", "ی", "ش", "ه", "خ", "ب", "ا", "ب", "ا", "ر", "ی", "ک", "ه", "ن", "و",
+        string[] answers = new string[] { "ر", "ج", "ن", "گ", "ل", "و", "ر", "د", "ط", "ر", "ی", "ش", "ه", "خ", "ب", "ا", "ب", "ا", "ر", "ی", "ک", "ه", "ن", "و",
                 "ر", "ن", "ع", "آ", "خ", "ز", "ه", "ت", "ب" };
         int j = 0;
 
         foreach (int i in indexes)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = angers[j];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[j];
             j++;
         }
 
@@ -176,14 +176,14 @@ public partial class OnlinePack : MonoBehaviour
 
         // 34 cells. The 24+10 letters below must stay in the same order as these numbers.
         int[] indexes = new int[34] { 8, 10, 13, 15, 19, 20, 21, 22, 25, 27, 32, 34, 37, 38, 39, 40, 41, 42, 43, 44, 46, 49, 51, 54, 56, 61, 64, 65, 66, 67, 68, 73, 85, 97 };
-        string[] angers = new string[] { "ک", "د", "ک", "ج", "ت", "ا", "ی", "ر", "ل", "ع", "م", "خ", "ا", "س", "ب", "ا", "ب", "ک", "ش", "ی", "ت", "ه", "ه", "م",
+        string[] answers = new string[] { "ک", "د", "ک", "ج", "ت", "ا", "ی", "ر", "ل", "ع", "م", "خ", "ا", "س", "ب", "ا", "ب", "ک", "ش", "ی", "ت", "ه", "ه", "م",
                 "و", "ق", "د", "ن", "د", "ا", "ن", "ر", "م", "ز" };
         int j = 0;
 
         foreach (int i in indexes)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = angers[j];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[j];
             j++;
         }
 
@@ -226,14 +226,14 @@ public partial class OnlinePack : MonoBehaviour
 
         // 27 cells, matched by position to the 27 letters below.
         int[] indexes = new int[27] { 30, 32, 33, 34, 35, 42, 44, 51, 54, 56, 63, 64, 65, 66, 67, 68, 69, 70, 75, 80, 85, 86, 87, 99, 100, 101, 102 };
-        string[] angers = new string[] { "ص", "ج", "ا", "د", "و", "ف", "و", "س", "ح", "ر", "ت", "ک", "ی", "ه", "د", "ا", "د", "ن", "ا", "ب", "پ", "س", "ر", "ه",
+        string[] answers = new string[] { "ص", "ج", "ا", "د", "و", "ف", "و", "س", "ح", "ر", "ت", "ک", "ی", "ه", "د", "ا", "د", "ن", "ا", "ب", "پ", "س", "ر", "ه",
                 "ل", "ا", "ل" };
         int j = 0;
 
         foreach (int i in indexes)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = angers[j];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[j];
             j++;
         }
 
@@ -273,14 +273,14 @@ public partial class OnlinePack : MonoBehaviour
 
         // 24 cells, matched by position to the 24 letters below.
         int[] indexes = new int[24] { 19, 31, 34, 42, 43, 44, 45, 46, 47, 55, 58, 64, 67, 70, 76, 77, 78, 79, 80, 85, 86, 87, 88, 91 };
-        string[] angers = new string[] { "ک", "و", "گ", "م", "ه", "ا", "ج", "ر", "ت", "س", "و", "ت", "ت", "ه", "پ", "ر", "و", "ا", "ز", "ش", "ا", "خ", "ه",
+        string[] answers = new string[] { "ک", "و", "گ", "م", "ه", "ا", "ج", "ر", "ت", "س", "و", "ت", "ت", "ه", "پ", "ر", "و", "ا", "ز", "ش", "ا", "خ", "ه",
                 "ن" };
         int j = 0;
 
         foreach (int i in indexes)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = angers[j];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[j];
             j++;
         }
 
@@ -317,14 +317,14 @@ public partial class OnlinePack : MonoBehaviour
 
         // 28 cells, matched by position to the 28 letters below.
         int[] indexes = new int[28] { 10, 22, 34, 40, 43, 44, 45, 46, 52, 57, 61, 62, 63, 64, 65, 66, 69, 76, 81, 86, 87, 88, 89, 90, 91, 92, 93, 100 };
-        string[] angers = new string[] { "ک", "چ", "ا", "ب", "ل", "ا", "م", "پ", "ا", "ش", "س", "س", "خ", "ر", "د", "ل", "ت", "ا", "ر", "س", "ا", "ن", "د",
+        string[] answers = new string[] { "ک", "چ", "ا", "ب", "ل", "ا", "م", "پ", "ا", "ش", "س", "س", "خ", "ر", "د", "ل", "ت", "ا", "ر", "س", "ا", "ن", "د",
                 "و", "ی", "چ", "ی", "ی" };
         int j = 0;
 
         foreach (int i in indexes)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = angers[j];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[j];
             j++;
         }
 

@@ -19,24 +19,24 @@ public partial class OnlinePack : MonoBehaviour
 
         // Cell indices run across a 12-wide grid: a word across uses consecutive indices (38..41),
         // and a word down steps by 12 (16, 28, 40, 52, 64).
-        int[] act_list = { 16, 28, 38, 39, 40, 41, 45, 52, 55, 57, 61, 62, 63, 64, 65, 66, 67, 68, 69, 79, 81, 91, 93 };
-        // Paired with act_list by position, so both arrays must have the same length (23 here). An
+        int[] cells = { 16, 28, 38, 39, 40, 41, 45, 52, 55, 57, 61, 62, 63, 64, 65, 66, 67, 68, 69, 79, 81, 91, 93 };
+        // Paired with cells by position, so both arrays must have the same length (23 here). An
         // extra index throws IndexOutOfRangeException in the loop below, and an extra letter is
         // silently ignored.
-        string[] ans_list = { "ل", "ب", "د", "ر", "خ", "ت", "ج", "ن", "م", "ز", "ا", "س", "ب", "د", "ر", "ی", "ا", "ی", "ی", "ه", "ر", "ی", "ه" };
+        string[] answers = { "ل", "ب", "د", "ر", "خ", "ت", "ج", "ن", "م", "ز", "ا", "س", "ب", "د", "ر", "ی", "ا", "ی", "ی", "ه", "ر", "ی", "ه" };
 
-        // count follows the position in act_list, so the ith cell gets the ith letter.
+        // count follows the position in cells, so the ith cell gets the ith letter.
         int count = 0;
-        foreach(int i in act_list)
+        foreach(int i in cells)
 		{
             OnlineMain._onlineMain.active_arr[i] = 1;
             // A cell used by two words gets one letter here, so both words must agree on it. For
             // example, cell 40 is the third letter of tag1 and the third letter of tag3.
-            OnlineMain._onlineMain.answerStr_arr[i] = ans_list[count];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[count];
             count++;
 		}
 		// tagN_list holds the cells of word N in reading order. Every index in these lists must
-		// also appear in act_list, or that word would include an inactive cell with no answer
+		// also appear in cells, or that word would include an inactive cell with no answer
 		// letter.
 		OnlineMain._onlineMain.tag1_list.AddRange(new int[] { 38, 39, 40, 41 });
         // Nine cells form this group, and guide_arr[1] describes them as two words of 6 and 3
@@ -78,15 +78,15 @@ public partial class OnlinePack : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("z_night_castle");
 
-        // 19 cells, so ans_list must also hold 19 letters.
-        int[] act_list = { 16, 28, 38, 39, 40, 42, 52, 54, 56, 62, 63, 64, 65, 66, 67, 68, 78, 80, 92 };
-        string[] ans_list = { "پ", "ن", "ک", "ا", "ج", "خ", "ر", "ف", "ق", "م", "ا", "ه", "ک", "ا", "م", "ل", "ش", "ع", "ه" };
+        // 19 cells, so answers must also hold 19 letters.
+        int[] cells = { 16, 28, 38, 39, 40, 42, 52, 54, 56, 62, 63, 64, 65, 66, 67, 68, 78, 80, 92 };
+        string[] answers = { "پ", "ن", "ک", "ا", "ج", "خ", "ر", "ف", "ق", "م", "ا", "ه", "ک", "ا", "م", "ل", "ش", "ع", "ه" };
 
         int count = 0;
-        foreach (int i in act_list)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = ans_list[count];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[count];
             count++;
         }
         // Crosses tag3 at cell 40; the letter set for 40 serves both words.
@@ -123,14 +123,14 @@ public partial class OnlinePack : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("z_flying_tourist");
 
-        int[] act_list = { 15, 16, 17, 18, 19, 20, 21, 28, 32, 40, 42, 43, 44, 45, 46, 49, 50, 51, 52, 53, 56, 64, 68, 76, 80, 92 };
-        string[] ans_list = { "چ", "ت", "ر", "ن", "ج", "ا", "ت", "و", "ق", "ر", "ج", "ز", "ی", "ر", "ه", "د", "ل", "ف", "ی", "ن", "ا", "س", "ن", "ت", "و", "س" };
+        int[] cells = { 15, 16, 17, 18, 19, 20, 21, 28, 32, 40, 42, 43, 44, 45, 46, 49, 50, 51, 52, 53, 56, 64, 68, 76, 80, 92 };
+        string[] answers = { "چ", "ت", "ر", "ن", "ج", "ا", "ت", "و", "ق", "ر", "ج", "ز", "ی", "ر", "ه", "د", "ل", "ف", "ی", "ن", "ا", "س", "ن", "ت", "و", "س" };
 
         int count = 0;
-        foreach (int i in act_list)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = ans_list[count];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[count];
             count++;
         }
         // Indices 15..21 must stay within one grid row of 12, or the word would wrap onto the next
@@ -169,14 +169,14 @@ public partial class OnlinePack : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("z_ticket");
 
-        int[] act_list = { 18, 30, 42, 43, 44, 45, 51, 54, 62, 63, 64, 65, 66, 75, 78, 87, 89, 90, 91, 92, 93 };
-        string[] ans_list = { "پ", "ی", "ا", "ف", "س", "ر", "گ", "د", "ج", "ر", "ی", "م", "ه", "ی", "ر", "ه", "ن", "و", "ش", "ت", "ن" };
+        int[] cells = { 18, 30, 42, 43, 44, 45, 51, 54, 62, 63, 64, 65, 66, 75, 78, 87, 89, 90, 91, 92, 93 };
+        string[] answers = { "پ", "ی", "ا", "ف", "س", "ر", "گ", "د", "ج", "ر", "ی", "م", "ه", "ی", "ر", "ه", "ن", "و", "ش", "ت", "ن" };
 
         int count = 0;
-        foreach (int i in act_list)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = ans_list[count];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[count];
             count++;
         }
         OnlineMain._onlineMain.tag1_list.AddRange(new int[] { 42, 43, 44, 45 });
@@ -206,22 +206,22 @@ public partial class OnlinePack : MonoBehaviour
     }
     
     /// <summary>
-    /// Same layout as Level53. ans_list is wrapped over two lines but is still one array paired
-    /// with act_list by position (25 entries).
+    /// Same layout as Level53. answers is wrapped over two lines but is still one array paired
+    /// with cells by position (25 entries).
     /// </summary>
     public void Level57()
     {
         mainImg.sprite = Resources.Load<Sprite>("z_housewife");
         
-        int[] act_list = { 15, 19, 21, 26, 27, 28, 29, 30, 31, 32, 33, 39, 43, 45, 51, 55, 57, 63, 69, 74, 75, 76, 81, 87, 99 };
-        string[] ans_list = { "ج", "س", "پ", "خ", "ا", "ن", "ه", "د", "ا", "ر", "ی", "ر", "ع",
+        int[] cells = { 15, 19, 21, 26, 27, 28, 29, 30, 31, 32, 33, 39, 43, 45, 51, 55, 57, 63, 69, 74, 75, 76, 81, 87, 99 };
+        string[] answers = { "ج", "س", "پ", "خ", "ا", "ن", "ه", "د", "ا", "ر", "ی", "ر", "ع",
                            "ش", "و", "ت", "ب", "ب", "ن", "ف", "ر", "ش", "د", "ق", "ی" };
         
         int count = 0;
-        foreach(int i in act_list)
+        foreach(int i in cells)
 		{
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = ans_list[count];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[count];
             count++;
 		}
         OnlineMain._onlineMain.tag1_list.AddRange(new int[] { 26, 27, 28, 29, 30, 31, 32, 33 });
@@ -257,15 +257,15 @@ public partial class OnlinePack : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("z_farm");
 
-        int[] act_list = { 20, 27, 32, 38, 39, 40, 41, 42, 43, 44, 45, 46, 51, 56, 61, 62, 63, 64, 65, 68, 79, 80, 81, 82, 83, 92 };
-        string[] ans_list = { "ت", "م", "ر", "آ", "س", "ی", "ا", "ب", "ب", "ا", "د", "ی", "ی", "ک", "م", "ز",
+        int[] cells = { 20, 27, 32, 38, 39, 40, 41, 42, 43, 44, 45, 46, 51, 56, 61, 62, 63, 64, 65, 68, 79, 80, 81, 82, 83, 92 };
+        string[] answers = { "ت", "م", "ر", "آ", "س", "ی", "ا", "ب", "ب", "ا", "د", "ی", "ی", "ک", "م", "ز",
 		 "ر", "ع", "ه", "ت", "د", "و", "د", "ک", "ش", "ر" };
 
         int count = 0;
-        foreach (int i in act_list)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = ans_list[count];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[count];
             count++;
         }
         OnlineMain._onlineMain.tag1_list.AddRange(new int[] { 38, 39, 40, 41, 42, 43, 44, 45, 46 });
@@ -301,14 +301,14 @@ public partial class OnlinePack : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("z_kidroom");
         
-        int[] act_list = { 17, 29, 37, 39, 40, 41, 42, 43, 49, 53, 61, 62, 63, 64, 65, 66, 67, 68, 77, 89, 90, 91, 92, 101 };
-        string[] ans_list = { "ه", "ل", "ن", "س", "ف", "ی", "ن", "ه", "ع", "ک", "ل", "ن", "گ", "ج", "و", "ر", "ا", "ب", "پ", "ت", "ا", "ن", "ک", "ر" };
+        int[] cells = { 17, 29, 37, 39, 40, 41, 42, 43, 49, 53, 61, 62, 63, 64, 65, 66, 67, 68, 77, 89, 90, 91, 92, 101 };
+        string[] answers = { "ه", "ل", "ن", "س", "ف", "ی", "ن", "ه", "ع", "ک", "ل", "ن", "گ", "ج", "و", "ر", "ا", "ب", "پ", "ت", "ا", "ن", "ک", "ر" };
 
         int count = 0;
-		foreach (int i in act_list)
+		foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = ans_list[count];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[count];
             count++;
         }
         OnlineMain._onlineMain.tag1_list.AddRange(new int[] { 39, 40, 41, 42, 43 });
@@ -345,14 +345,14 @@ public partial class OnlinePack : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("z_girl_office");
         
-        int[] act_list = { 16, 28, 37, 38, 39, 40, 52, 53, 54, 55, 56, 61, 62, 63, 64, 75, 87, 99 };
-        string[] ans_list = { "ص", "ن", "م", "د", "ا", "د", "ل", "پ", "ت", "ا", "پ", "ق", "ی", "چ", "ی", "ک", "م", "ه" };
+        int[] cells = { 16, 28, 37, 38, 39, 40, 52, 53, 54, 55, 56, 61, 62, 63, 64, 75, 87, 99 };
+        string[] answers = { "ص", "ن", "م", "د", "ا", "د", "ل", "پ", "ت", "ا", "پ", "ق", "ی", "چ", "ی", "ک", "م", "ه" };
 
         int count = 0;
-		foreach (int i in act_list)
+		foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = ans_list[count];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[count];
             count++;
         }
         OnlineMain._onlineMain.tag1_list.AddRange(new int[] { 37, 38, 39, 40 });
@@ -389,14 +389,14 @@ public partial class OnlinePack : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("z_camp");
         
-        int[] act_list = { 30, 40, 42, 43, 44, 45, 52, 54, 62, 64, 66, 73, 74, 75, 76, 77, 78, 79, 86, 88 };
-        string[] ans_list = { "ن", "س", "ش", "ع", "ل", "ه", "و", "س", "د", "س", "ت", "ن", "و", "ش", "ی", "د", "ن", "ی", "د", "س" };
+        int[] cells = { 30, 40, 42, 43, 44, 45, 52, 54, 62, 64, 66, 73, 74, 75, 76, 77, 78, 79, 86, 88 };
+        string[] answers = { "ن", "س", "ش", "ع", "ل", "ه", "و", "س", "د", "س", "ت", "ن", "و", "ش", "ی", "د", "ن", "ی", "د", "س" };
         
         int count = 0;
-		foreach (int i in act_list)
+		foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = ans_list[count];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[count];
             count++;
         }
         OnlineMain._onlineMain.tag1_list.AddRange(new int[] { 42, 43, 44, 45 });
@@ -432,15 +432,15 @@ public partial class OnlinePack : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("z_workers");
         
-        int[] act_list = { 18, 29, 30, 31, 32, 33, 34, 38, 39, 40, 42, 52, 54, 63, 64, 65, 66, 67, 68, 76, 78 };
-        string[] ans_list = { "ک", "د", "ا", "ر", "ب", "س", "ت", "ب", "ی", "ل", "م", "و", "ی", 
+        int[] cells = { 18, 29, 30, 31, 32, 33, 34, 38, 39, 40, 42, 52, 54, 63, 64, 65, 66, 67, 68, 76, 78 };
+        string[] answers = { "ک", "د", "ا", "ر", "ب", "س", "ت", "ب", "ی", "ل", "م", "و", "ی", 
                                                                 "ب", "ل", "د", "و", "ز", "ر", "ه", "ن" };
 
         int count = 0;
-		foreach (int i in act_list)
+		foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
-            OnlineMain._onlineMain.answerStr_arr[i] = ans_list[count];
+            OnlineMain._onlineMain.answerStr_arr[i] = answers[count];
             count++;
         }
         OnlineMain._onlineMain.tag1_list.AddRange(new int[] { 29, 30, 31, 32, 33, 34 });

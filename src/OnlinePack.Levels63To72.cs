@@ -19,15 +19,15 @@ public partial class OnlinePack : MonoBehaviour
         // Cell indices into the flat grid. Consecutive indices run across a row and a step of 12
         // moves down one row, so 6, 18, 30, 42, 54 is a single column. Every index must be inside
         // active_arr and answerStr_arr.
-        int[] activeEmpty_arr = new int[] { 6, 7, 8, 9, 10, 18, 30, 31, 32, 33, 34, 42, 49, 50, 51, 52, 53, 54, 61, 73, 85, 97 };
-        // Parallel to activeEmpty_arr: the k-th letter is the answer for the k-th cell. Reordering
+        int[] cells = new int[] { 6, 7, 8, 9, 10, 18, 30, 31, 32, 33, 34, 42, 49, 50, 51, 52, 53, 54, 61, 73, 85, 97 };
+        // Parallel to cells: the k-th letter is the answer for the k-th cell. Reordering
         // either array moves letters to the wrong cells. If this array is shorter, the loop throws
         // IndexOutOfRangeException; if it is longer, the extra letters are ignored.
         string[] answerStr_arr = new string[] { "د", "س", "ت", "ک", "ش", "ل", "ف", "ی", "گ", "و", "ر", "ی", "ب", "ا", "غ", "ب", "ا", "ن", "ی", "ل", "چ", "ه" };
         int k = 0;
         // Each listed cell is marked in use and given its answer letter. A cell listed twice would
         // simply be overwritten by its later letter.
-        foreach (int i in activeEmpty_arr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
             OnlineMain._onlineMain.answerStr_arr[i] = answerStr_arr[k];
@@ -67,10 +67,10 @@ public partial class OnlinePack : MonoBehaviour
     {
         mainImg.sprite = Resources.Load<Sprite>("z_dirty_city");
         // Twenty-three cells; answerStr_arr below must also have 23 letters to stay aligned.
-        int[] activeEmpty_arr = new int[] { 6, 14, 18, 26, 30, 37, 38, 39, 40, 41, 42, 50, 52, 54, 55, 56, 62, 64, 74, 76, 86, 88, 100 };
+        int[] cells = new int[] { 6, 14, 18, 26, 30, 37, 38, 39, 40, 41, 42, 50, 52, 54, 55, 56, 62, 64, 74, 76, 86, 88, 100 };
         string[] answerStr_arr = new string[] { "د", "ک", "و", "ا", "د", "ت", "ر", "ا", "ف", "ی", "ک", "خ", "ا", "ش", "ه", "ر", "ا", "ض", "ن", "ل", "ه", "ا", "ب" };
         int k = 0;
-        foreach (int i in activeEmpty_arr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
             OnlineMain._onlineMain.answerStr_arr[i] = answerStr_arr[k];
@@ -106,10 +106,10 @@ public partial class OnlinePack : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("z_robot");
         // Cell 56 ends tag5 and starts tag2, and 66 ends both tag3 and tag4, so each of those
         // cells carries one letter for two words.
-        int[] activeEmpty_arr = new int[] { 17, 18, 19, 20, 30, 32, 42, 44, 54, 56, 57, 58, 59, 61, 62, 63, 64, 65, 66, 68 };
+        int[] cells = new int[] { 17, 18, 19, 20, 30, 32, 42, 44, 54, 56, 57, 58, 59, 61, 62, 63, 64, 65, 66, 68 };
         string[] answerStr_arr = new string[] { "ل", "ا", "م", "پ", "ب", "ن", "ز", "ج", "ا", "ر", "ب", "ا", "ت", "م", "ی", "ز", "ک", "ا", "ر", "ه" };
         int k = 0;
-        foreach (int i in activeEmpty_arr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
             OnlineMain._onlineMain.answerStr_arr[i] = answerStr_arr[k];
@@ -138,10 +138,10 @@ public partial class OnlinePack : MonoBehaviour
     public void Level66()
     {
         mainImg.sprite = Resources.Load<Sprite>("z_ski");
-        int[] activeEmpty_arr = new int[] { 14, 15, 16, 17, 26, 38, 43, 49, 50, 51, 52, 53, 54, 55, 56, 62, 67, 74, 79, 80, 81, 82, 91 };
+        int[] cells = new int[] { 14, 15, 16, 17, 26, 38, 43, 49, 50, 51, 52, 53, 54, 55, 56, 62, 67, 74, 79, 80, 81, 82, 91 };
         string[] answerStr_arr = new string[] { "ک", "ل", "ا", "ه", "ت", "ق", "چ", "چ", "ر", "ا", "غ", "ت", "ر", "م", "ز", "م", "د", "ز", "ا", "س", "ک", "ی", "ن" };
         int k = 0;
-        foreach (int i in activeEmpty_arr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
             OnlineMain._onlineMain.answerStr_arr[i] = answerStr_arr[k];
@@ -177,10 +177,10 @@ public partial class OnlinePack : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("z_skateboard");
         // Twenty-four cells here, including 37 and 61, which are reached only through the
         // three-cell vertical tag3.
-        int[] activeEmpty_arr = new int[] { 17,22,29,30,31,32,33,34,35,37,41,46,49,50,51,52,53,54,58,61,65,77,89,101 };
+        int[] cells = new int[] { 17,22,29,30,31,32,33,34,35,37,41,46,49,50,51,52,53,54,58,61,65,77,89,101 };
         string[] answerStr_arr = new string[] { "ا", "و", "س", "ا", "خ", "ت", "م", "ا", "ن", "پ", "ک", "ن", "ل", "ا", "س", "ت", "ی", "ک", "ت", "ه", "ت", "ب", "ر", "د" };
         int k = 0;
-        foreach (int i in activeEmpty_arr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
             OnlineMain._onlineMain.answerStr_arr[i] = answerStr_arr[k];
@@ -213,10 +213,10 @@ public partial class OnlinePack : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("z_dolls");
         // Cell 61 and cell 73 sit directly below 49, so the vertical tag2 (37, 49, 61, 73) crosses
         // the ten-cell tag1 at 61.
-        int[] activeEmpty_arr = new int[] { 20,28,32,37,40,44,49,52,56,61,62,63,64,65,66,67,68,69,70,73,75,80,87,99 };
+        int[] cells = new int[] { 20,28,32,37,40,44,49,52,56,61,62,63,64,65,66,67,68,69,70,73,75,80,87,99 };
         string[] answerStr_arr = new string[] { "ر", "خ", "ی", "د", "ا", "س", "ر", "ن", "م", "خ", "ی", "م", "ه", "ش", "ب", "ب", "ا", "ز", "ی", "ت", "ع", "ن", "ل", "ق" };
         int k = 0;
-        foreach (int i in activeEmpty_arr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
             OnlineMain._onlineMain.answerStr_arr[i] = answerStr_arr[k];
@@ -249,10 +249,10 @@ public partial class OnlinePack : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("z_chess");
         // Sixteen cells in this level. Cell 27 ends tag3 and starts tag1, 28 starts tag4, 64 ends
         // tag4 and starts tag2, and 66 is shared by tag2 and tag5.
-        int[] activeEmpty_arr = new int[] { 3,15,27,28,29,40,42,52,54,64,65,66,67,68,78,90 };
+        int[] cells = new int[] { 3,15,27,28,29,40,42,52,54,64,65,66,67,68,78,90 };
         string[] answerStr_arr = new string[] { "م", "ر", "د", "س", "ت", "ا", "ش", "ع", "ط", "ت", "م", "ر", "ک", "ز", "ن", "ج" };
         int k = 0;
-        foreach (int i in activeEmpty_arr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
             OnlineMain._onlineMain.answerStr_arr[i] = answerStr_arr[k];
@@ -283,10 +283,10 @@ public partial class OnlinePack : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("z_forest");
         // The first letter, "آ", is a different character from "ا". The pool that holds it (op4)
         // must contain "آ" itself for the word to be completable.
-        int[] activeEmpty_arr = new int[] { 18,30,41,42,43,44,45,51,54,57,62,63,64,65,66,69,75,78,87 };
+        int[] cells = new int[] { 18,30,41,42,43,44,45,51,54,57,62,63,64,65,66,69,75,78,87 };
         string[] answerStr_arr = new string[] { "آ", "ل", "ف", "ا", "ن", "و", "س", "ج", "چ", "ب", "ص", "ن", "د", "ل", "ی", "ز", "گ", "ق", "ل" };
         int k = 0;
-        foreach (int i in activeEmpty_arr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
             OnlineMain._onlineMain.answerStr_arr[i] = answerStr_arr[k];
@@ -316,10 +316,10 @@ public partial class OnlinePack : MonoBehaviour
     public void Level71()
     {
         mainImg.sprite = Resources.Load<Sprite>("z_barbecue");
-        int[] activeEmpty_arr = new int[] { 15,16,17,26,28,33,38,39,40,41,42,43,44,45,50,52,57,62,69,74 };
+        int[] cells = new int[] { 15,16,17,26,28,33,38,39,40,41,42,43,44,45,50,52,57,62,69,74 };
         string[] answerStr_arr = new string[] { "س", "ب", "د", "ل", "ط", "گ", "ب", "ا", "ر", "ب", "ی", "ک", "ی", "و", "خ", "ی", "ش", "ن", "ت", "د" };
         int k = 0;
-        foreach (int i in activeEmpty_arr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
             OnlineMain._onlineMain.answerStr_arr[i] = answerStr_arr[k];
@@ -354,10 +354,10 @@ public partial class OnlinePack : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("z_bugs");
         // Cell 17 belongs to both tag1 and tag5, 38 to tag2 and tag4, 41 to tag2 and tag5, and 65
         // to tag3 and tag5. Every crossing needs the same letter in both words.
-        int[] activeEmpty_arr = new int[] { 15,16,17,18,29,38,39,40,41,42,43,44,50,53,62,64,65,66,67,77,89 };
+        int[] cells = new int[] { 15,16,17,18,29,38,39,40,41,42,43,44,50,53,62,64,65,66,67,77,89 };
         string[] answerStr_arr = new string[] { "ح", "ش", "ر", "ه", "و", "ک", "ف", "ش", "د", "و", "ز", "ک", "ر", "خ", "م", "ق", "ا", "ر", "چ", "ن", "ه" };
         int k = 0;
-        foreach (int i in activeEmpty_arr)
+        foreach (int i in cells)
         {
             OnlineMain._onlineMain.active_arr[i] = 1;
             OnlineMain._onlineMain.answerStr_arr[i] = answerStr_arr[k];
