@@ -139,7 +139,7 @@ public class Login : MonoBehaviour {
                 // The daily gift needs the server to accept the device clock and a gap of more
                 // than 86400 seconds. For example, 90000 seconds since the last gift qualifies,
                 // while exactly 86400 does not.
-                var t = unixTimestamp - (int)GameAssets._ga.dailyGiftTime;
+                var t = unixTimestamp - GameAssets._ga.dailyGiftTime;
                 if (d.clock_ok && t > (3600*24))
                 {
                     GameAssets._ga.daily = true;

@@ -43,7 +43,7 @@ public class Main : MonoBehaviour
         AudioManager._am.Play("Game");
         StartCoroutine("ShowBeginPanel");
         AudioManager._am.Play("GameStart");
-        coinsTxt.text = ((int)GameAssets._ga.coins).ToString();
+        coinsTxt.text = GameAssets._ga.coins.ToString();
     }
 
     public void CrossWordBtn(int _Tag)
@@ -274,7 +274,7 @@ public class Main : MonoBehaviour
 
     public void HintBtn()
     {
-        if ((int)GameAssets._ga.coins < 10)
+        if (GameAssets._ga.coins < 10)
         {
             noCoinsAnim.SetTrigger("open");
             return;
@@ -292,7 +292,7 @@ public class Main : MonoBehaviour
         Destroy(circle, 2f);
         AudioManager._am.Play("Hint");
         GameAssets._ga.CoinsChange(-10);
-        coinsTxt.text = ((int)GameAssets._ga.coins).ToString();
+        coinsTxt.text = GameAssets._ga.coins.ToString();
         RefreshCWIntractablity();
         AutosetSelector();
         CheckWin();

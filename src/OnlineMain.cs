@@ -110,7 +110,7 @@ public class OnlineMain : MonoBehaviour
 
         StartCoroutine("ShowBeginPanel");
         AudioManager._am.Play("GameStart");
-        coinsTxt.text = ((int)GameAssets._ga.coins).ToString();
+        coinsTxt.text = GameAssets._ga.coins.ToString();
 
         // These shop panels live outside this scene and are looked up by path. Update expects
         // every allPanels entry to be set.
@@ -555,7 +555,7 @@ public class OnlineMain : MonoBehaviour
     {
         // The coin check must match the cost of 10 deducted below, so a hint never runs with fewer
         // coins than it costs.
-        if ((int)GameAssets._ga.coins < 10)
+        if (GameAssets._ga.coins < 10)
         {
             noCoinsAnim.SetTrigger("open");
             return;
