@@ -34,12 +34,12 @@ public class Tutorial : MonoBehaviour {
         } // if we are in level 5 the tutorial for other buttons will start
 	}
 
-    void ActivateBlockBG(GameObject A)
+    void ActivateBlockBG(GameObject blocker)
     {
         visible.SetActive(false);
         notVisible.SetActive(false);
         notEff.SetActive(false);
-        A.SetActive(true);
+        blocker.SetActive(true);
     }
 
     IEnumerator LoadTut()

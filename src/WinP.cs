@@ -37,26 +37,26 @@ public class WinP : MonoBehaviour
         ps_arr[2].Play();
         lf.text = "پایان مرحله "+GameAssets._ga.levelNo;
         // Maps the global level to a pack and a level within it: with packLevelQty {10, 15}, level
-        // 12 gives packIndex 1, minus 2; level 10 stays in pack 0 with minus 10.
+        // 12 gives packIndex 1, levelInPack 2; level 10 stays in pack 0 with levelInPack 10.
         int packIndex=0;
-        int minus=GameAssets._ga.levelNo;
+        int levelInPack=GameAssets._ga.levelNo;
         foreach(int a in packLevelQty)
         {
-            if(minus<a||minus==a)
+            if(levelInPack<a||levelInPack==a)
             {
                 break;
             }
             else
             {
-                minus-=a;
+                levelInPack-=a;
                 packIndex+=1;
             }
         }
         packName.text=packNames[packIndex];
-        progress.text=minus+"  از  "+packLevelQty[packIndex];
+        progress.text=levelInPack+"  از  "+packLevelQty[packIndex];
         symbol.sprite=symbols[packIndex];
         yield return new WaitForSeconds(4);
-        float fillTarget = (float)minus / packLevelQty[packIndex];
+        float fillTarget = (float)levelInPack / packLevelQty[packIndex];
         float fill = 0;
         while (fill < fillTarget)
         {
@@ -67,7 +67,7 @@ public class WinP : MonoBehaviour
             yield return null;
         }
         // Last level of a pack: 20 coins on top of the 4 given above.
-        if(minus==packLevelQty[packIndex])
+        if(levelInPack==packLevelQty[packIndex])
         {
             GameAssets._ga.CoinsChange(20);
             endPackAnim.SetBool("run",true);
