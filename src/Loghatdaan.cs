@@ -59,7 +59,7 @@ public class Loghatdaan : MonoBehaviour
         // letters are never used.
         string[] answerStr_arr = { "ش", "ل", "و", "ن", "گ", "ا", "ه", "د", "گ", "ر", "ت","م","ر", "خ","س", "ا", "ک", "س", "ی", "ف", "و", "ن","ر","ب","ی","د","ه","س","ا","ز","ه","ن" };
 
-        List<int> someIndex_list = new List<int>();
+        List<int> hintCells = new List<int>();
 
         // index walks answerStr_arr in step with the foreach over active_arr. It is what pairs the
         // k-th cell with the k-th letter.
@@ -75,7 +75,7 @@ public class Loghatdaan : MonoBehaviour
             Main._main.answerStr_arr[item] = answerStr_arr[index];
             index++;
         }
-        foreach (int item in someIndex_list)
+        foreach (int item in hintCells)
         {
             Main._main.correctStr_arr[item] = Main._main.answerStr_arr[item];
         }
@@ -136,7 +136,7 @@ public class Loghatdaan : MonoBehaviour
         mainImg.sprite = Resources.Load<Sprite>("z_eyes-2958141_1920");
         levelTxt.text = "مرحله ۲۰۲";
 
-        // This level declares no someIndex_list. Cells are filled the same way as in Level1.
+        // This level declares no hintCells. Cells are filled the same way as in Level1.
         int[] active_arr = { 20,22,27,32,34,37, 38, 39, 40, 43, 44, 45, 46, 47, 51, 54, 56,  58, 63, 66, 68, 74, 75, 76, 77, 78, 79, 80, 87, 90};
 
         // 30 letters, in the same order as the 30 cells in active_arr.
@@ -197,7 +197,7 @@ public class Loghatdaan : MonoBehaviour
 
         string[] answerStr_arr = {"ز","ا","گ","پ","ج","د","و","ر","ب","ی","ن","ش","ک","ا","ر","ی","ر","ا","س","ل","س","پ","خ","ن","و","ت","ن","س","ی","ا","ح","ت","د","ر","پ","ه","ک","ه" };
 
-        List<int> someIndex_list = new List<int>();
+        List<int> hintCells = new List<int>();
 
 
         int index = 0;
@@ -207,7 +207,7 @@ public class Loghatdaan : MonoBehaviour
             Main._main.answerStr_arr[item] = answerStr_arr[index];
             index++;
         }
-        foreach (int item in someIndex_list)
+        foreach (int item in hintCells)
         {
             Main._main.correctStr_arr[item] = Main._main.answerStr_arr[item];
         }
