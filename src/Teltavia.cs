@@ -34,7 +34,7 @@ public class Teltavia: MonoBehaviour {
 		// the copy below puts an unset answer into correctStr_arr.
 		List<int> correctIndexList = new List<int>(){65};
 
-		// g_c walks inputStr_arr in step with the foreach over indexArr, so the order of indexArr
+		// index walks inputStr_arr in step with the foreach over indexArr, so the order of indexArr
 		// decides which letter lands in which cell.
 		int index = 0;
 		foreach (int i in indexArr){
